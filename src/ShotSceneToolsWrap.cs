@@ -1,0 +1,126 @@
+using System;
+using LuaInterface;
+/// <summary>
+/// Exposes ShotSceneTools' static capture methods. Lua calls them with a dot, so no instance sits
+/// on the stack and arguments start at index 1.
+/// </summary>
+public class ShotSceneToolsWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(ShotSceneTools), typeof(UnityEngine.MonoBehaviour), null);
+		L.RegFunction("MakeCameraImgAsync", new LuaCSFunction(ShotSceneToolsWrap.MakeCameraImgAsync));
+		L.RegFunction("MakeCameraImg", new LuaCSFunction(ShotSceneToolsWrap.MakeCameraImg));
+		L.RegFunction("__eq", new LuaCSFunction(ShotSceneToolsWrap.op_Equality));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int MakeCameraImgAsync(IntPtr L)
+	{
+		int result;
+		try
+		{
+			// The overload is picked by argument count. Six uses isSenceVideo false, and seven
+			// reads it from the last argument.
+			int num = LuaDLL.lua_gettop(L);
+			if (num == 6)
+			{
+				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				// The cast truncates toward zero, so 99.7 becomes 99 and -0.5 becomes 0.
+				int width = (int)LuaDLL.luaL_checknumber(L, 2);
+				int height = (int)LuaDLL.luaL_checknumber(L, 3);
+				int x = (int)LuaDLL.luaL_checknumber(L, 4);
+				int y = (int)LuaDLL.luaL_checknumber(L, 5);
+				string fileName = ToLua.CheckString(L, 6);
+				ShotSceneTools.MakeCameraImgAsync(camera, width, height, x, y, fileName, false);
+				result = 0;
+			}
+			else if (num == 7)
+			{
+				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				int width2 = (int)LuaDLL.luaL_checknumber(L, 2);
+				int height2 = (int)LuaDLL.luaL_checknumber(L, 3);
+				int x2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int y2 = (int)LuaDLL.luaL_checknumber(L, 5);
+				string fileName2 = ToLua.CheckString(L, 6);
+				bool isSenceVideo = LuaDLL.luaL_checkboolean(L, 7);
+				ShotSceneTools.MakeCameraImgAsync(camera2, width2, height2, x2, y2, fileName2, isSenceVideo);
+				result = 0;
+			}
+			else
+			{
+				// Any other count raises a Lua error naming the method.
+				result = LuaDLL.luaL_throw(L, "invalid arguments to method: ShotSceneTools.MakeCameraImgAsync");
+			}
+		}
+		catch (Exception e)
+		{
+			// Errors from the argument checks or from the capture call itself are passed on to Lua
+			// as errors.
+			result = LuaDLL.toluaL_exception(L, e, null, null);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int MakeCameraImg(IntPtr L)
+	{
+		int result;
+		try
+		{
+			// Four arguments capture with isSenceVideo false, and five take it from argument five.
+			// Unlike the async form, there are no x and y arguments.
+			int num = LuaDLL.lua_gettop(L);
+			if (num == 4)
+			{
+				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				int width = (int)LuaDLL.luaL_checknumber(L, 2);
+				int height = (int)LuaDLL.luaL_checknumber(L, 3);
+				string fileName = ToLua.CheckString(L, 4);
+				ShotSceneTools.MakeCameraImg(camera, width, height, fileName, false);
+				result = 0;
+			}
+			else if (num == 5)
+			{
+				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				int width2 = (int)LuaDLL.luaL_checknumber(L, 2);
+				int height2 = (int)LuaDLL.luaL_checknumber(L, 3);
+				string fileName2 = ToLua.CheckString(L, 4);
+				bool isSenceVideo = LuaDLL.luaL_checkboolean(L, 5);
+				ShotSceneTools.MakeCameraImg(camera2, width2, height2, fileName2, isSenceVideo);
+				result = 0;
+			}
+			else
+			{
+				result = LuaDLL.luaL_throw(L, "invalid arguments to method: ShotSceneTools.MakeCameraImg");
+			}
+		}
+		catch (Exception e)
+		{
+			result = LuaDLL.toluaL_exception(L, e, null, null);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int op_Equality(IntPtr L)
+	{
+		int result;
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = lhs == rhs;
+			LuaDLL.lua_pushboolean(L, o);
+			result = 1;
+		}
+		catch (Exception e)
+		{
+			result = LuaDLL.toluaL_exception(L, e, null, null);
+		}
+		return result;
+	}
+}
