@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PointerEventListener : MonoBehaviour
+{
+	public delegate void VoidDelegate(GameObject go);
+}

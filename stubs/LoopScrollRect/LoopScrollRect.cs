@@ -1,0 +1,27 @@
+// Small working replacement of the third-party LoopScrollRect package: the members the wraps call.
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public abstract class LoopScrollDataSource
+	{
+		public abstract void ProvideData(Transform transform, int idx);
+	}
+
+	public class LoopScrollSendIndexSource : LoopScrollDataSource
+	{
+		public static readonly LoopScrollSendIndexSource Instance = new LoopScrollSendIndexSource();
+
+		public override void ProvideData(Transform transform, int idx) { }
+	}
+
+	public abstract class LoopScrollRect : UIBehaviour
+	{
+		public LoopScrollDataSource dataSource = LoopScrollSendIndexSource.Instance;
+	}
+
+	public class LoopVerticalScrollRect : LoopScrollRect
+	{
+	}
+}
