@@ -94,7 +94,7 @@ namespace LuaInterface
 			{
 				string msg = s.ToString(-1, false);
 				EndPCall();
-				throw new LuaException(msg);
+				throw new LuaException(msg) { level = 0 };
 			}
 			next = top + 1;
 		}

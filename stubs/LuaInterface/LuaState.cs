@@ -20,6 +20,8 @@ namespace LuaInterface
 
 	public class LuaException : Exception
 	{
+		internal int level = 2;
+
 		public LuaException(string message) : base(message)
 		{
 		}
@@ -30,9 +32,12 @@ namespace LuaInterface
 		const string Boot = @"
 local base, gc, index, newindex, len, call, tostr, out = ...
 local E = {}
-local function check(a, b, ...)
-	if rawequal(a, E) then error(b, 2) end
-	return a, b, ...
+local function check(a, ...)
+	if rawequal(a, E) then
+		local m, l = ...
+		error(m, l)
+	end
+	return a, ...
 end
 local function wrap(f)
 	return function(...) return check(f(...)) end
@@ -42,6 +47,7 @@ print = function(...)
 	for i = 1, t.n do t[i] = tostring(t[i]) end
 	out(table.concat(t, '\t'))
 end
+tostr = wrap(tostr)
 local gets, sets, parents, ids = {}, {}, {}, {}
 local function up(c)
 	local p = parents[c]
@@ -59,7 +65,7 @@ local function lookup(t, o, k)
 end
 local cmeta = {__index = function(c, k) return lookup(c, nil, k) end}
 local function newclass(id)
-	local c = {__gc = gc}
+	local c = {__gc = gc, __tostring = tostr}
 	gets[c], sets[c], ids[c] = {}, {}, id
 	c.__index = function(o, k) return lookup(c, o, k) end
 	c.__newindex = function(o, k, v)
@@ -78,7 +84,6 @@ local function var(c, k, g, s)
 	gets[c][k] = g and wrap(g)
 	sets[c][k] = s and wrap(s)
 end
-tostr = wrap(tostr)
 local obj = {__gc = gc, __tostring = tostr}
 local list = {__gc = gc, __tostring = tostr, __index = wrap(index), __newindex = wrap(newindex), __len = wrap(len)}
 local dlg = {__gc = gc, __tostring = tostr, __call = wrap(call)}
@@ -87,8 +92,8 @@ return E, wrap, newclass, var, obj, list, dlg, setmetatable({}, {__mode = 'v'})
 		static readonly Dictionary<IntPtr, LuaState> states = new Dictionary<IntPtr, LuaState>();
 		static readonly KeraLua.LuaFunction[] helpers =
 		{
-			Base, Gc, Named("index", ToLua.ListIndex), Named("newindex", ToLua.ListNewIndex), Named("__len", ToLua.ListLen),
-			Named("__call", ToLua.DelegateCall), Named("__tostring", ToLua.op_ToString), Print
+			Named("base", Base), Named("__gc", Gc), Named("index", ToLua.ListIndex), Named("newindex", ToLua.ListNewIndex),
+			Named("__len", ToLua.ListLen), Named("__call", ToLua.DelegateCall), Named("__tostring", ToLua.op_ToString), Named("print", Print)
 		};
 		static readonly List<KeraLua.LuaFunction> alive = new List<KeraLua.LuaFunction>();
 		internal static string current = "?";
@@ -172,7 +177,7 @@ return E, wrap, newclass, var, obj, list, dlg, setmetatable({}, {__mode = 'v'})
 			{
 				string msg = lua.ToString(-1, false);
 				lua.SetTop(top);
-				throw new LuaException(msg);
+				throw new LuaException(msg) { level = 0 };
 			}
 		}
 

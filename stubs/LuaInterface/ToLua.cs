@@ -56,10 +56,16 @@ namespace LuaInterface
 
 		public static int luaL_throw(IntPtr L, string msg)
 		{
+			return Throw(L, msg, 2);
+		}
+
+		static int Throw(IntPtr L, string msg, int level)
+		{
 			Lua s = LuaState.S(L);
 			s.RawGetInteger(LuaRegistry.Index, LuaState.Get(L).marker);
 			s.PushString(msg);
-			return 2;
+			s.PushInteger(level);
+			return 3;
 		}
 
 		public static int toluaL_exception(IntPtr L, Exception e, object o = null, string msg = null)
@@ -72,7 +78,7 @@ namespace LuaInterface
 			{
 				msg = "attempt to index " + LuaState.current + " on a nil value";
 			}
-			return luaL_throw(L, o == null && msg != null ? msg : e.Message);
+			return Throw(L, o == null && msg != null ? msg : e.Message, e is LuaException ? ((LuaException)e).level : 2);
 		}
 	}
 
@@ -86,7 +92,7 @@ namespace LuaInterface
 		public static bool CheckDelegateType(Type t, IntPtr L, int pos)
 		{
 			LuaType type = LuaState.S(L).Type(pos);
-			return type <= LuaType.Nil || type == LuaType.Function || t.IsInstanceOfType(ToLua.ToObject(L, pos));
+			return type <= LuaType.Nil || type == LuaType.Function || type == LuaType.UserData && t.IsInstanceOfType(ToLua.ToObject(L, pos));
 		}
 
 		internal static bool CheckType(Type t, IntPtr L, int pos)
@@ -101,8 +107,9 @@ namespace LuaInterface
 
 		internal static LuaException ArgError(IntPtr L, int pos, string expected)
 		{
-			object o = ToObject(L, pos);
-			string got = LuaState.S(L).Type(pos) == LuaType.UserData && o != null ? o.GetType().Name : LuaState.S(L).TypeName(pos);
+			Lua s = LuaState.S(L);
+			object o = s.Type(pos) == LuaType.UserData ? ToObject(L, pos) : null;
+			string got = o != null ? o.GetType().Name : s.TypeName(pos);
 			return new LuaException("bad argument #" + pos + " to '" + LuaState.current + "' (" + expected + " expected, got " + got + ")");
 		}
 
@@ -139,6 +146,7 @@ namespace LuaInterface
 		internal static object To(IntPtr L, int pos, Type t)
 		{
 			Lua s = LuaState.S(L);
+			pos = s.AbsIndex(pos);
 			LuaType type = s.Type(pos);
 			if (type <= LuaType.Nil)
 			{
@@ -182,7 +190,7 @@ namespace LuaInterface
 				if (typeof(IList).IsAssignableFrom(t) && (t.IsArray || t.IsGenericType))
 				{
 					Type et = t.IsArray ? t.GetElementType() : t.GetGenericArguments()[0];
-					int n = (int)s.Length(pos);
+					int n = s.RawLen(pos);
 					IList list = t.IsArray ? Array.CreateInstance(et, n) : (IList)Activator.CreateInstance(t);
 					for (int i = 0; i < n; i++)
 					{
