@@ -9,18 +9,18 @@ namespace DG.Tweening
 
 	public static class ShortcutExtensions
 	{
-		public static int DOComplete(this Component target, bool withCallbacks = false) { return 0; }
-		public static int DOKill(this Component target, bool complete = false) { return 0; }
-		public static int DOFlip(this Component target) { return 0; }
-		public static int DOGoto(this Component target, float to, bool andPlay = false) { return 0; }
-		public static int DOPause(this Component target) { return 0; }
-		public static int DOPlay(this Component target) { return 0; }
-		public static int DOPlayBackwards(this Component target) { return 0; }
-		public static int DOPlayForward(this Component target) { return 0; }
-		public static int DORestart(this Component target, bool includeDelay = true) { return 0; }
-		public static int DORewind(this Component target, bool includeDelay = true) { return 0; }
-		public static int DOSmoothRewind(this Component target) { return 0; }
-		public static int DOTogglePause(this Component target) { return 0; }
+		public static int DOComplete(this Component target, bool withCallbacks = false) => 0;
+		public static int DOKill(this Component target, bool complete = false) => 0;
+		public static int DOFlip(this Component target) => 0;
+		public static int DOGoto(this Component target, float to, bool andPlay = false) => 0;
+		public static int DOPause(this Component target) => 0;
+		public static int DOPlay(this Component target) => 0;
+		public static int DOPlayBackwards(this Component target) => 0;
+		public static int DOPlayForward(this Component target) => 0;
+		public static int DORestart(this Component target, bool includeDelay = true) => 0;
+		public static int DORewind(this Component target, bool includeDelay = true) => 0;
+		public static int DOSmoothRewind(this Component target) => 0;
+		public static int DOTogglePause(this Component target) => 0;
 	}
 }
 

@@ -9,7 +9,7 @@ namespace UnityEngine
 
 		public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
 		public RenderTexture targetTexture { get; set; }
-		public static Camera main { get { return FindObjectOfType<Camera>(); } }
+		public static Camera main => FindObjectOfType<Camera>();
 
 		public void Render()
 		{
@@ -20,7 +20,7 @@ namespace UnityEngine
 
 	public static class Screen
 	{
-		public static int width { get { return 1280; } }
-		public static int height { get { return 720; } }
+		public static int width => 1280;
+		public static int height => 720;
 	}
 }

@@ -9,15 +9,15 @@ namespace UnityEngine
 		internal GameObject m_GameObject;
 		internal bool awoken, started;
 
-		public GameObject gameObject { get { return m_GameObject; } }
-		public Transform transform { get { return m_GameObject?.transform; } }
+		public GameObject gameObject => m_GameObject;
+		public Transform transform => m_GameObject?.transform;
 
-		public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
-		public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
-		public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
-		public T GetComponentInChildren<T>(bool includeInactive = false) { return m_GameObject.GetComponentInChildren<T>(includeInactive); }
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return m_GameObject.GetComponentsInChildren<T>(includeInactive); }
-		public void SendMessage(string methodName, object value, SendMessageOptions options) { m_GameObject.SendMessage(methodName, value, options); }
+		public T GetComponent<T>() => m_GameObject.GetComponent<T>();
+		public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
+		public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
+		public T GetComponentInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentInChildren<T>(includeInactive);
+		public T[] GetComponentsInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+		public void SendMessage(string methodName, object value, SendMessageOptions options) => m_GameObject.SendMessage(methodName, value, options);
 
 		internal void Activate(bool on)
 		{
@@ -77,7 +77,7 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isActiveAndEnabled { get { return m_Enabled && awoken && !destroyed && gameObject.activeInHierarchy; } }
+		public bool isActiveAndEnabled => m_Enabled && awoken && !destroyed && gameObject.activeInHierarchy;
 	}
 
 	public class MonoBehaviour : Behaviour

@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
@@ -13,19 +14,19 @@ namespace UnityEngine.Events
 	{
 		readonly List<UnityAction> calls = new List<UnityAction>();
 
-		public void AddListener(UnityAction call) { calls.Add(call); }
-		public void RemoveListener(UnityAction call) { calls.RemoveAll(c => c == call); }
-		public void RemoveAllListeners() { calls.Clear(); }
-		public void Invoke() { foreach (UnityAction c in calls.ToArray()) c(); }
+		public void AddListener(UnityAction call) => calls.Add(call);
+		public void RemoveListener(UnityAction call) => calls.RemoveAll(c => c == call);
+		public void RemoveAllListeners() => calls.Clear();
+		public void Invoke() => Array.ForEach(calls.ToArray(), c => c());
 	}
 
 	public class UnityEvent<T0>
 	{
 		readonly List<UnityAction<T0>> calls = new List<UnityAction<T0>>();
 
-		public void AddListener(UnityAction<T0> call) { calls.Add(call); }
-		public void RemoveListener(UnityAction<T0> call) { calls.RemoveAll(c => c == call); }
-		public void RemoveAllListeners() { calls.Clear(); }
-		public void Invoke(T0 arg0) { foreach (UnityAction<T0> c in calls.ToArray()) c(arg0); }
+		public void AddListener(UnityAction<T0> call) => calls.Add(call);
+		public void RemoveListener(UnityAction<T0> call) => calls.RemoveAll(c => c == call);
+		public void RemoveAllListeners() => calls.Clear();
+		public void Invoke(T0 arg0) => Array.ForEach(calls.ToArray(), c => c(arg0));
 	}
 }

@@ -33,9 +33,9 @@ namespace UnityEngine
 			}
 		}
 
-		public Transform transform { get { return m_Transform; } }
-		public bool activeSelf { get { return m_Active; } }
-		public bool activeInHierarchy { get { return m_Active && !destroyed && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy); } }
+		public Transform transform => m_Transform;
+		public bool activeSelf => m_Active;
+		public bool activeInHierarchy => m_Active && !destroyed && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy);
 
 		public T AddComponent<T>() where T : Component
 		{

@@ -10,9 +10,18 @@ namespace UnityEngine
 		bool m_Instanced;
 
 		public bool enabled { get; set; } = true;
-		public Material sharedMaterial { get { return m_Materials.Length > 0 ? m_Materials[0] : null; } set { sharedMaterials = new[] { value }; } }
-		public Material[] sharedMaterials { get { return (Material[])m_Materials.Clone(); } set { m_Materials = (Material[])value.Clone(); m_Instanced = false; } }
-		public Material material { get { return materials.Length > 0 ? m_Materials[0] : null; } set { materials = new[] { value }; } }
+		public Material sharedMaterial { get => m_Materials.Length > 0 ? m_Materials[0] : null; set => sharedMaterials = new[] { value }; }
+		public Material material { get => materials.Length > 0 ? m_Materials[0] : null; set => materials = new[] { value }; }
+
+		public Material[] sharedMaterials
+		{
+			get => (Material[])m_Materials.Clone();
+			set
+			{
+				m_Materials = (Material[])value.Clone();
+				m_Instanced = false;
+			}
+		}
 
 		// Like Unity: the first read of material(s) gives this renderer its own copies of the shared materials.
 		public Material[] materials
@@ -67,21 +76,21 @@ namespace UnityEngine
 		}
 
 		public Shader shader { get; set; }
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+		public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
+		public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
 
 		T Get<T>(string name)
 		{
 			return props.TryGetValue(name, out object v) && v is T t ? t : default(T);
 		}
 
-		public void SetFloat(string name, float value) { props[name] = value; }
-		public float GetFloat(string name) { return Get<float>(name); }
-		public void SetColor(string name, Color value) { props[name] = value; }
-		public Color GetColor(string name) { return Get<Color>(name); }
-		public void SetVector(string name, Vector4 value) { props[name] = value; }
-		public Vector4 GetVector(string name) { return Get<Vector4>(name); }
-		public void SetTexture(string name, Texture value) { props[name] = value; }
-		public Texture GetTexture(string name) { return Get<Texture>(name); }
+		public void SetFloat(string name, float value) => props[name] = value;
+		public float GetFloat(string name) => Get<float>(name);
+		public void SetColor(string name, Color value) => props[name] = value;
+		public Color GetColor(string name) => Get<Color>(name);
+		public void SetVector(string name, Vector4 value) => props[name] = value;
+		public Vector4 GetVector(string name) => Get<Vector4>(name);
+		public void SetTexture(string name, Texture value) => props[name] = value;
+		public Texture GetTexture(string name) => Get<Texture>(name);
 	}
 }

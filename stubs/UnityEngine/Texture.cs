@@ -35,12 +35,19 @@ namespace UnityEngine
 
 		public TextureFormat format { get; private set; }
 
-		public Color GetPixel(int x, int y) { return pixels[Mathf.Clamp(y, 0, height - 1) * width + Mathf.Clamp(x, 0, width - 1)]; }
-		public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < width && y < height) pixels[y * width + x] = color; }
-		public Color[] GetPixels() { return (Color[])pixels.Clone(); }
-		public void SetPixels(Color[] colors) { Array.Copy(colors, pixels, pixels.Length); }
-		public Color32[] GetPixels32() { return Array.ConvertAll(pixels, c => (Color32)c); }
-		public void SetPixels32(Color32[] colors) { SetPixels(Array.ConvertAll(colors, c => (Color)c)); }
+		public Color GetPixel(int x, int y) => pixels[Mathf.Clamp(y, 0, height - 1) * width + Mathf.Clamp(x, 0, width - 1)];
+		public void SetPixel(int x, int y, Color color)
+		{
+			if (x >= 0 && y >= 0 && x < width && y < height)
+			{
+				pixels[y * width + x] = color;
+			}
+		}
+
+		public Color[] GetPixels() => (Color[])pixels.Clone();
+		public void SetPixels(Color[] colors) => Array.Copy(colors, pixels, pixels.Length);
+		public Color32[] GetPixels32() => Array.ConvertAll(pixels, c => (Color32)c);
+		public void SetPixels32(Color32[] colors) => SetPixels(Array.ConvertAll(colors, c => (Color)c));
 
 		public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false)
 		{
@@ -76,7 +83,7 @@ namespace UnityEngine
 		}
 
 		public static RenderTexture active { get; set; }
-		internal static RenderTexture screen { get { return m_Screen ?? (m_Screen = new RenderTexture(Screen.width, Screen.height, 24)); } }
+		internal static RenderTexture screen => m_Screen ?? (m_Screen = new RenderTexture(Screen.width, Screen.height, 24));
 	}
 
 	public sealed class Sprite : Object

@@ -12,10 +12,10 @@ namespace UnityEngine
 		public Vector3 localPosition { get; set; }
 		public Quaternion localRotation { get; set; } = Quaternion.identity;
 		public Vector3 localScale { get; set; } = Vector3.one;
-		public Transform parent { get { return m_Parent; } set { SetParent(value); } }
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int index) { return children[index]; }
-		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
+		public Transform parent { get => m_Parent; set => SetParent(value); }
+		public int childCount => children.Count;
+		public Transform GetChild(int index) => children[index];
+		public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 
 		public void SetParent(Transform p)
 		{
@@ -40,17 +40,17 @@ namespace UnityEngine
 
 		public Vector3 position
 		{
-			get { return m_Parent == null ? localPosition : m_Parent.TransformPoint(localPosition); }
-			set { localPosition = m_Parent == null ? value : m_Parent.InverseTransformPoint(value); }
+			get => m_Parent == null ? localPosition : m_Parent.TransformPoint(localPosition);
+			set => localPosition = m_Parent == null ? value : m_Parent.InverseTransformPoint(value);
 		}
 
 		public Quaternion rotation
 		{
-			get { return m_Parent == null ? localRotation : m_Parent.rotation * localRotation; }
-			set { localRotation = m_Parent == null ? value : Quaternion.Inverse(m_Parent.rotation) * value; }
+			get => m_Parent == null ? localRotation : m_Parent.rotation * localRotation;
+			set => localRotation = m_Parent == null ? value : Quaternion.Inverse(m_Parent.rotation) * value;
 		}
 
-		public Vector3 lossyScale { get { return m_Parent == null ? localScale : Vector3.Scale(m_Parent.lossyScale, localScale); } }
+		public Vector3 lossyScale => m_Parent == null ? localScale : Vector3.Scale(m_Parent.lossyScale, localScale);
 
 		public Matrix4x4 localToWorldMatrix
 		{
@@ -73,8 +73,8 @@ namespace UnityEngine
 			}
 		}
 
-		public Vector3 TransformPoint(Vector3 position) { return localToWorldMatrix.MultiplyPoint3x4(position); }
-		public Vector3 InverseTransformPoint(Vector3 position) { return worldToLocalMatrix.MultiplyPoint3x4(position); }
+		public Vector3 TransformPoint(Vector3 position) => localToWorldMatrix.MultiplyPoint3x4(position);
+		public Vector3 InverseTransformPoint(Vector3 position) => worldToLocalMatrix.MultiplyPoint3x4(position);
 
 		internal override void DestroyNow()
 		{

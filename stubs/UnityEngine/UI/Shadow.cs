@@ -5,7 +5,7 @@ namespace UnityEngine.UI
 {
 	public abstract class BaseMeshEffect : UIBehaviour
 	{
-		protected Graphic graphic { get { return GetComponent<Graphic>(); } }
+		protected Graphic graphic => GetComponent<Graphic>();
 
 		public abstract void ModifyMesh(VertexHelper vh);
 
