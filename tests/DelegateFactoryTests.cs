@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using DG.Tweening.Core;
+using LuaInterface;
+using Xunit;
+
+[Collection("Lua")]
+public class DelegateFactoryTests
+{
+	[Fact]
+	public void DictFactoryCallsLuaFunctionWithArguments()
+	{
+		using var host = new TestHost();
+		host.Run("sum = 0 function add(a, b) sum = sum + a * 10 + b end function inc(x) return x + 1 end");
+		var add = (Action<int, int>)DelegateFactory.dict[typeof(Action<int, int>)]((LuaFunction)host.Get("add"), null, false);
+		var inc = (Func<int, int>)DelegateFactory.dict[typeof(Func<int, int>)]((LuaFunction)host.Get("inc"), null, false);
+		add(4, 2);
+		Assert.Equal(42.0, host.Get("sum"));
+		Assert.Equal(21, inc(20));
+	}
+
+	[Fact]
+	public void DelegateTraitsCallWithSelfPassesTheTableFirst()
+	{
+		using var host = new TestHost();
+		host.Run("obj = { limit = 5 } function above(self, x) return x > self.limit end");
+		var above = DelegateTraits<Predicate<int>>.Create((LuaFunction)host.Get("above"), (LuaTable)host.Get("obj"));
+		Assert.True(above(7));
+		Assert.False(above(2));
+	}
+
+	[Fact]
+	public void NilFunctionGivesEmptyDelegate()
+	{
+		using var host = new TestHost();
+		var get = (DOGetter<float>)DelegateFactory.dict[typeof(DOGetter<float>)](null, null, false);
+		Assert.Equal(0f, get());
+		DelegateTraits<Action<string>>.Create(null)("ignored");
+	}
+
+	[Fact]
+	public void EveryRegisteredTypeIsCreated()
+	{
+		using var host = new TestHost();
+		host.Run("function f() end");
+		var func = (LuaFunction)host.Get("f");
+		Assert.Equal(73, DelegateFactory.dict.Count);
+		foreach (KeyValuePair<Type, DelegateFactory.DelegateCreate> pair in DelegateFactory.dict)
+		{
+			Assert.IsType(pair.Key, pair.Value(null, null, false));
+			Assert.IsType(pair.Key, pair.Value(func, null, false));
+			Assert.IsType(pair.Key, pair.Value(func, null, true));
+		}
+	}
+
+	[Fact]
+	public void TypeTraitsCheckAcceptsFunctionRefusesNumber()
+	{
+		using var host = new TestHost();
+		host.Run("function f() end");
+		IntPtr L = host.Lua.L;
+		var lua = KeraLua.Lua.FromIntPtr(L);
+		lua.GetGlobal("f");
+		Assert.True(TypeTraits<Action<int>>.Check(L, -1));
+		LuaDLL.lua_pushnumber(L, 3);
+		Assert.False(TypeTraits<Action<int>>.Check(L, -1));
+		lua.Pop(2);
+	}
+}
