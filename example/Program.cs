@@ -18,6 +18,14 @@ public static class Program
 			return 2;
 		}
 		LuaState lua = new LuaState();
+		string frameError = null;
+		Application.logMessageReceived += (condition, stackTrace, type) =>
+		{
+			if (type == LogType.Exception && frameError == null)
+			{
+				frameError = condition;
+			}
+		};
 		try
 		{
 			LuaBinder.Bind(lua);
@@ -28,7 +36,7 @@ public static class Program
 				lua.DoFile(file);
 			}
 			EngineLoop.RunFrames(60, 1f / 30f);
-			return 0;
+			return frameError == null ? 0 : 1;
 		}
 		catch (LuaException e)
 		{

@@ -19,6 +19,13 @@ namespace UnityEngine
 		public delegate void LowMemoryCallback();
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
+		public static event LogCallback logMessageReceived;
+
+		internal static void Log(string condition, LogType type)
+		{
+			logMessageReceived?.Invoke(condition, "", type);
+		}
+
 		// A folder on this machine: $PERSISTENT_DATA_PATH, else a folder in the temp directory.
 		public static string persistentDataPath
 		{

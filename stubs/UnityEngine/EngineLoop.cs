@@ -246,6 +246,10 @@ namespace UnityEngine
 		public static void Log(object message) => Console.WriteLine(message);
 		public static void LogWarning(object message) => Console.WriteLine(message);
 		public static void LogError(object message) => Console.Error.WriteLine(message);
-		public static void LogException(Exception exception) => Console.Error.WriteLine(exception.GetType().Name + ": " + exception.Message);
+		public static void LogException(Exception exception)
+		{
+			Console.Error.WriteLine(exception.GetType().Name + ": " + exception.Message);
+			Application.Log(exception.Message, LogType.Exception);
+		}
 	}
 }
