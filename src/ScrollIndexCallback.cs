@@ -4,6 +4,12 @@ using UnityEngine.UI;
 public class ScrollIndexCallback : MonoBehaviour
 {
 	public LayoutElement element;
+	public int index;
 
-	void ScrollCellIndex(int idx) { }
+	// The cell keeps its scroll index and names its gameObject after it.
+	void ScrollCellIndex(int idx)
+	{
+		index = idx;
+		gameObject.name = "Cell " + idx;
+	}
 }

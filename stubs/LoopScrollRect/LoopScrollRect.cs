@@ -13,7 +13,14 @@ namespace UnityEngine.UI
 	{
 		public static readonly LoopScrollSendIndexSource Instance = new LoopScrollSendIndexSource();
 
-		public override void ProvideData(Transform transform, int idx) { }
+		LoopScrollSendIndexSource()
+		{
+		}
+
+		public override void ProvideData(Transform transform, int idx)
+		{
+			transform.SendMessage("ScrollCellIndex", idx, SendMessageOptions.DontRequireReceiver);
+		}
 	}
 
 	public abstract class LoopScrollRect : UIBehaviour
