@@ -7,4 +7,11 @@ public class ScreenBroken : MonoBehaviour
 	public List<Material> matList = new List<Material>();
 	public Material mat;
 	public float normalScale;
+
+	void OnRenderImage(RenderTexture source, RenderTexture destination)
+	{
+		mat = matList[select];
+		mat.SetFloat("_NormalScale", normalScale);
+		Graphics.Blit(source, destination, mat);
+	}
 }

@@ -47,5 +47,9 @@ namespace UnityEngine
 
 	public class Animator : Behaviour
 	{
+		readonly System.Collections.Generic.Dictionary<string, bool> bools = new System.Collections.Generic.Dictionary<string, bool>();
+
+		public void SetBool(string name, bool value) => bools[name] = value;
+		public bool GetBool(string name) => bools.TryGetValue(name, out bool v) && v;
 	}
 }
