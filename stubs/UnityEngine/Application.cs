@@ -28,6 +28,10 @@ namespace UnityEngine
 				return Directory.CreateDirectory(string.IsNullOrEmpty(path) ? Path.Combine(Path.GetTempPath(), "LuaBindingData") : path).FullName;
 			}
 		}
+
+		public static void OpenURL(string url)
+		{
+		}
 	}
 
 	public sealed class Canvas : Behaviour
