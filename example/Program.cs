@@ -136,6 +136,7 @@ public static class Program
 		ScrollIndexCallback cell = NewChild(scrollRect.gameObject, "Cell").AddComponent<ScrollIndexCallback>();
 		cell.element = cell.gameObject.AddComponent<LayoutElement>();
 		lua["scrollCell"] = cell;
+		lua["scrollCellTransform"] = cell.transform;
 
 		SpriteMask spriteMask = new GameObject("SpriteMask").AddComponent<SpriteMask>();
 		spriteMask.sprite = sprites[0];
