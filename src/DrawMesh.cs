@@ -64,7 +64,9 @@ public class DrawMesh : MonoBehaviour
 	{
 		MeshFilter filter = GetComponent<MeshFilter>();
 		if (filter == null)
+		{
 			filter = gameObject.AddComponent<MeshFilter>();
+		}
 		filter.sharedMesh = Road(null);
 	}
 
@@ -85,8 +87,12 @@ public class DrawMesh : MonoBehaviour
 	{
 		List<Vector3> points = new List<Vector3>();
 		foreach (Transform child in transform)
+		{
 			if (child.GetComponent<MeshFilter>() == null)
+			{
 				points.Add(child.localPosition);
+			}
+		}
 		Vector3[] p = indices == null ? points.ToArray() : System.Array.ConvertAll(indices, i => points[i]);
 		int n = p.Length;
 		float h = roadWidth / 2f;
@@ -105,7 +111,9 @@ public class DrawMesh : MonoBehaviour
 				v[k] = p[i] + right * across[c];
 				uv[k] = new Vector2(across[c] / roadWidth + 0.5f, i);
 				if (i > 0 && c > 0)
+				{
 					(c == 2 ? road : edges).AddRange(new[] { k - 5, k - 1, k - 4, k - 4, k - 1, k });
+				}
 			}
 		}
 		return Build(v, uv, road.ToArray(), edges.ToArray());
@@ -131,7 +139,9 @@ public class DrawMesh : MonoBehaviour
 				uv[n + i] = (dir * (inner / outer) + Vector2.one) / 2f;
 			}
 			if (i < segments)
+			{
 				t.AddRange(disc ? new[] { n, i + 1, i } : new[] { n + i, i + 1, i, n + i, n + i + 1, i + 1 });
+			}
 		}
 		if (disc)
 		{
@@ -148,7 +158,9 @@ public class DrawMesh : MonoBehaviour
 		mesh.uv = uv;
 		mesh.subMeshCount = subMeshes.Length;
 		for (int i = 0; i < subMeshes.Length; i++)
+		{
 			mesh.SetTriangles(subMeshes[i], i);
+		}
 		mesh.RecalculateNormals();
 		return mesh;
 	}

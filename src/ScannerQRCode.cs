@@ -32,7 +32,7 @@ namespace LuaFramework
 		{
 			StopCamera();
 			rootNode.gameObject.SetActive(false);
-			onStopped.Call();
+			onStopped?.Call();
 		}
 
 		void Update()

@@ -21,14 +21,14 @@ namespace LuaFramework
 			go.transform.SetParent(parent, false);
 			WebView view = go.AddComponent<WebView>();
 			view.wkWebView = wkWebView;
-			view.OnLoaded = url => onLoaded.Call(url);
-			view.OnFailed = (code, message) => onFailed.Call(code, message);
+			view.OnLoaded = url => onLoaded?.Call(url);
+			view.OnFailed = (code, message) => onFailed?.Call(code, message);
 			view.OnClosed = () =>
 			{
-				onClosed.Call();
-				onLoaded.Dispose();
-				onFailed.Dispose();
-				onClosed.Dispose();
+				onClosed?.Call();
+				onLoaded?.Dispose();
+				onFailed?.Dispose();
+				onClosed?.Dispose();
 			};
 			views[serverId] = view;
 			view.Load(URL);

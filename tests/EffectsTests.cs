@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -40,7 +39,7 @@ public class EffectsTests
 		host.Set("mats", mats);
 		host.Run("broken.matList = mats; broken.select = 1; broken.normalScale = 2.5; s, n, c = broken.select, broken.normalScale, broken.matList.Count");
 		Assert.Equal(new object[] { 1.0, 2.5, 2.0 }, new[] { host.Get("s"), host.Get("n"), host.Get("c") });
-		typeof(ScreenBroken).GetMethod("OnRenderImage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(broken, new object[] { null, null });
+		broken.gameObject.AddComponent<Camera>().Render();
 		host.Run("m = broken.mat");
 		Assert.Same(mats[1], host.Get("m"));
 		Assert.Equal(2.5f, mats[1].GetFloat("_NormalScale"));

@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine (UnityEngine.Camera, Screen): no renderer, Render() clears the target to the background color.
+// Stand-in for the Unity engine (UnityEngine.Camera, Screen): no renderer, Render() clears to the background color, then runs the image effects.
 using System;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -14,7 +15,19 @@ namespace UnityEngine
 		public void Render()
 		{
 			RenderTexture t = targetTexture == null ? RenderTexture.screen : targetTexture;
-			Array.Fill(t.pixels, backgroundColor);
+			RenderTexture source = new RenderTexture(t.width, t.height, 24);
+			Array.Fill(source.pixels, backgroundColor);
+			foreach (MonoBehaviour effect in GetComponents<MonoBehaviour>())
+			{
+				MethodInfo m = effect.enabled ? effect.GetType().GetMethod("OnRenderImage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) : null;
+				if (m != null)
+				{
+					RenderTexture dest = new RenderTexture(t.width, t.height, 24);
+					m.Invoke(effect, new object[] { source, dest });
+					source = dest;
+				}
+			}
+			Graphics.Blit(source, t);
 		}
 	}
 
