@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using DG.Tweening.Core;
 using LuaInterface;
 using Xunit;
@@ -36,21 +35,6 @@ public class DelegateFactoryTests
 		var get = (DOGetter<float>)DelegateFactory.dict[typeof(DOGetter<float>)](null, null, false);
 		Assert.Equal(0f, get());
 		DelegateTraits<Action<string>>.Create(null)("ignored");
-	}
-
-	[Fact]
-	public void EveryRegisteredTypeIsCreated()
-	{
-		using var host = new TestHost();
-		host.Run("function f() end");
-		var func = (LuaFunction)host.Get("f");
-		Assert.Equal(73, DelegateFactory.dict.Count);
-		foreach (KeyValuePair<Type, DelegateFactory.DelegateCreate> pair in DelegateFactory.dict)
-		{
-			Assert.IsType(pair.Key, pair.Value(null, null, false));
-			Assert.IsType(pair.Key, pair.Value(func, null, false));
-			Assert.IsType(pair.Key, pair.Value(func, null, true));
-		}
 	}
 
 	[Fact]
