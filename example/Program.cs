@@ -35,7 +35,11 @@ public static class Program
 			{
 				lua.DoFile(file);
 			}
-			EngineLoop.RunFrames(60, 1f / 30f);
+			for (int frame = 0; frame < 60; frame++)
+			{
+				EngineLoop.RunFrame(1f / 30f);
+				System.Threading.Thread.Sleep(33);
+			}
 			return frameError == null ? 0 : 1;
 		}
 		catch (LuaException e)
