@@ -118,6 +118,8 @@ public static class Program
 		bakingMap.mapMat.Add(material);
 		bakingMap.DayOrNight = bakingMap.gameObject.AddComponent<Animator>();
 		lua["bakingMap"] = bakingMap;
+		lua["textures"] = new List<Texture2D> { NewTexture("texture0"), NewTexture("texture1") };
+		lua["materials"] = new List<Material> { material, material2 };
 
 		ScreenBroken screenBroken = cameraObject.AddComponent<ScreenBroken>();
 		screenBroken.matList = new List<Material> { material, material2 };
