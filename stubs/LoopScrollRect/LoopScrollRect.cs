@@ -25,7 +25,6 @@ namespace UnityEngine.UI
 
 	public abstract class LoopScrollRect : UIBehaviour
 	{
-		public LoopScrollDataSource dataSource = LoopScrollSendIndexSource.Instance;
 	}
 
 	public class LoopVerticalScrollRect : LoopScrollRect

@@ -10,7 +10,6 @@ namespace UnityEngine
 
 		public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
 		public RenderTexture targetTexture { get; set; }
-		public static Camera main => FindObjectOfType<Camera>();
 
 		public void Render()
 		{

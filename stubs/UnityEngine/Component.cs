@@ -100,16 +100,6 @@ namespace UnityEngine
 			return c;
 		}
 
-		public void StopCoroutine(Coroutine routine)
-		{
-			EngineLoop.coroutines.ForEach(c => c.done |= c == routine && c.owner == this);
-		}
-
-		public void StopCoroutine(IEnumerator routine)
-		{
-			EngineLoop.coroutines.ForEach(c => c.done |= c.routine == routine && c.owner == this);
-		}
-
 		public void StopAllCoroutines()
 		{
 			EngineLoop.coroutines.ForEach(c => c.done |= c.owner == this);

@@ -10,16 +10,6 @@ namespace UnityEngine.EventSystems
 		void OnPointerClick(PointerEventData eventData);
 	}
 
-	public interface IPointerDownHandler : IEventSystemHandler
-	{
-		void OnPointerDown(PointerEventData eventData);
-	}
-
-	public interface IPointerUpHandler : IEventSystemHandler
-	{
-		void OnPointerUp(PointerEventData eventData);
-	}
-
 	public interface ISubmitHandler : IEventSystemHandler
 	{
 		void OnSubmit(BaseEventData eventData);
@@ -57,7 +47,6 @@ namespace UnityEngine.EventSystems
 		{
 		}
 
-		public Vector2 position { get; set; }
 		public InputButton button { get; set; }
 	}
 }

@@ -22,10 +22,6 @@ namespace UnityEngine
 		{
 		}
 
-		public float xMin => x;
-		public float yMin => y;
-		public float xMax => x + width;
-		public float yMax => y + height;
 		public Vector2 position => new Vector2(x, y);
 		public Vector2 size => new Vector2(width, height);
 		public Vector2 center => new Vector2(x + width / 2f, y + height / 2f);
@@ -50,9 +46,6 @@ namespace UnityEngine
 			this.top = top;
 			this.bottom = bottom;
 		}
-
-		public int horizontal => left + right;
-		public int vertical => top + bottom;
 	}
 
 	public struct Bounds
@@ -75,7 +68,6 @@ namespace UnityEngine
 	{
 		public const float PI = (float)Math.PI;
 		public const float Deg2Rad = PI / 180f;
-		public const float Rad2Deg = 180f / PI;
 
 		public static float Sin(float f) => (float)Math.Sin(f);
 		public static float Cos(float f) => (float)Math.Cos(f);
@@ -87,7 +79,5 @@ namespace UnityEngine
 		public static int Clamp(int v, int min, int max) => v < min ? min : v > max ? max : v;
 		public static float Clamp01(float v) => Clamp(v, 0f, 1f);
 		public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
-		public static int FloorToInt(float f) => (int)Math.Floor(f);
-		public static int RoundToInt(float f) => (int)Math.Round(f, MidpointRounding.ToEven);
 	}
 }

@@ -76,8 +76,6 @@ namespace UnityEngine
 		}
 
 		public Shader shader { get; set; }
-		public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-		public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
 
 		T Get<T>(string name)
 		{
@@ -86,11 +84,5 @@ namespace UnityEngine
 
 		public void SetFloat(string name, float value) => props[name] = value;
 		public float GetFloat(string name) => Get<float>(name);
-		public void SetColor(string name, Color value) => props[name] = value;
-		public Color GetColor(string name) => Get<Color>(name);
-		public void SetVector(string name, Vector4 value) => props[name] = value;
-		public Vector4 GetVector(string name) => Get<Vector4>(name);
-		public void SetTexture(string name, Texture value) => props[name] = value;
-		public Texture GetTexture(string name) => Get<Texture>(name);
 	}
 }

@@ -44,10 +44,7 @@ namespace UnityEngine
 			}
 		}
 
-		public Color[] GetPixels() => (Color[])pixels.Clone();
-		public void SetPixels(Color[] colors) => Array.Copy(colors, pixels, pixels.Length);
 		public Color32[] GetPixels32() => Array.ConvertAll(pixels, c => (Color32)c);
-		public void SetPixels32(Color32[] colors) => SetPixels(Array.ConvertAll(colors, c => (Color)c));
 
 		public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false)
 		{

@@ -6,8 +6,6 @@ namespace UnityEngine.UI
 {
 	public abstract class BaseMeshEffect : UIBehaviour
 	{
-		protected Graphic graphic => GetComponent<Graphic>();
-
 		public abstract void ModifyMesh(VertexHelper vh);
 
 		public virtual void ModifyMesh(Mesh mesh)

@@ -11,8 +11,6 @@ namespace UnityEngine.UI
 		public Vector3 normal;
 		public Color32 color;
 		public Vector4 uv0;
-
-		public static UIVertex simpleVert = new UIVertex { normal = Vector3.back, color = Color.white };
 	}
 
 	public class VertexHelper : IDisposable
@@ -37,7 +35,6 @@ namespace UnityEngine.UI
 		}
 
 		public int currentVertCount => verts.Count;
-		public int currentIndexCount => indices.Count;
 
 		public void Clear()
 		{
@@ -45,8 +42,6 @@ namespace UnityEngine.UI
 			indices.Clear();
 		}
 
-		public void PopulateUIVertex(ref UIVertex vertex, int i) => vertex = verts[i];
-		public void SetUIVertex(UIVertex vertex, int i) => verts[i] = vertex;
 		public void AddVert(UIVertex v) => verts.Add(v);
 		public void AddVert(Vector3 position, Color32 color, Vector2 uv0) => verts.Add(new UIVertex { position = position, normal = Vector3.back, color = color, uv0 = uv0 });
 		public void AddTriangle(int idx0, int idx1, int idx2) => indices.AddRange(new[] { idx0, idx1, idx2 });
