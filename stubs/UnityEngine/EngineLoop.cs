@@ -22,7 +22,6 @@ namespace UnityEngine
 			Time.deltaTime = deltaTime * Time.timeScale;
 			Time.time += Time.deltaTime;
 			Time.unscaledTime += deltaTime;
-			Time.realtimeSinceStartup += deltaTime;
 			Time.frameCount++;
 			MonoBehaviour[] all = gameObjects.SelectMany(g => g.components).OfType<MonoBehaviour>().ToArray();
 			foreach (MonoBehaviour m in all)
@@ -64,7 +63,7 @@ namespace UnityEngine
 			gameObjects.Clear();
 			coroutines.Clear();
 			doomed.Clear();
-			Time.time = Time.unscaledTime = Time.deltaTime = Time.unscaledDeltaTime = Time.realtimeSinceStartup = 0f;
+			Time.time = Time.unscaledTime = Time.deltaTime = Time.unscaledDeltaTime = 0f;
 			Time.timeScale = 1f;
 			Time.frameCount = 0;
 			RenderTexture.active = null;
@@ -200,7 +199,6 @@ namespace UnityEngine
 		public static float unscaledDeltaTime { get; internal set; }
 		public static float time { get; internal set; }
 		public static float unscaledTime { get; internal set; }
-		public static float realtimeSinceStartup { get; internal set; }
 		public static int frameCount { get; internal set; }
 		public static float timeScale { get; set; } = 1f;
 	}

@@ -74,11 +74,6 @@ namespace UnityEngine
 			return components.Where(type.IsInstanceOfType).ToArray();
 		}
 
-		public T GetComponentInChildren<T>(bool includeInactive = false)
-		{
-			return GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-		}
-
 		public T[] GetComponentsInChildren<T>(bool includeInactive = false)
 		{
 			List<T> list = new List<T>();
@@ -124,21 +119,6 @@ namespace UnityEngine
 			}
 		}
 
-		public void SendMessage(string methodName)
-		{
-			SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
-		}
-
-		public void SendMessage(string methodName, object value)
-		{
-			SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-		}
-
-		public void SendMessage(string methodName, SendMessageOptions options)
-		{
-			SendMessage(methodName, null, options);
-		}
-
 		// Like Unity: sent to every component that has the method (private too), not to inactive objects.
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
@@ -170,37 +150,5 @@ namespace UnityEngine
 			base.DestroyNow();
 		}
 
-		internal GameObject Clone(Transform parent)
-		{
-			GameObject g = new GameObject(name);
-			g.m_Active = m_Active;
-			foreach (Component c in components.Skip(1))
-			{
-				Component k = (Component)c.Copy();
-				k.m_GameObject = g;
-				k.awoken = k.started = false;
-				g.components.Add(k);
-			}
-			g.m_Transform.localPosition = m_Transform.localPosition;
-			g.m_Transform.localRotation = m_Transform.localRotation;
-			g.m_Transform.localScale = m_Transform.localScale;
-			foreach (Transform child in m_Transform.children)
-			{
-				child.gameObject.Clone(g.m_Transform);
-			}
-			g.m_Transform.SetParent(parent, false);
-			return g;
-		}
-
-		internal void Awaken()
-		{
-			foreach (GameObject g in Tree())
-			{
-				if (g.activeInHierarchy)
-				{
-					Array.ForEach(g.components.ToArray(), c => c.Activate(true));
-				}
-			}
-		}
 	}
 }

@@ -12,7 +12,6 @@ namespace UnityEngine
 		Color[] m_Colors = new Color[0];
 		List<int[]> subMeshes = new List<int[]> { new int[0] };
 
-		public Bounds bounds { get; set; }
 		public int vertexCount => m_Vertices.Length;
 		public Vector3[] vertices { get => (Vector3[])m_Vertices.Clone(); set => m_Vertices = (Vector3[])value.Clone(); }
 		public Vector3[] normals { get => (Vector3[])m_Normals.Clone(); set => m_Normals = (Vector3[])value.Clone(); }
@@ -28,7 +27,6 @@ namespace UnityEngine
 			set
 			{
 				subMeshes = new List<int[]> { (int[])value.Clone() };
-				RecalculateBounds();
 			}
 		}
 
@@ -47,7 +45,6 @@ namespace UnityEngine
 		public void SetTriangles(int[] triangles, int submesh)
 		{
 			subMeshes[submesh] = (int[])triangles.Clone();
-			RecalculateBounds();
 		}
 
 		public int[] GetTriangles(int submesh)
@@ -61,7 +58,6 @@ namespace UnityEngine
 			m_Uv = new Vector2[0];
 			m_Colors = new Color[0];
 			subMeshes = new List<int[]> { new int[0] };
-			bounds = default(Bounds);
 		}
 
 		public void RecalculateNormals()
@@ -78,22 +74,6 @@ namespace UnityEngine
 				}
 			}
 			m_Normals = Array.ConvertAll(n, Vector3.Normalize);
-		}
-
-		public void RecalculateBounds()
-		{
-			if (m_Vertices.Length == 0)
-			{
-				bounds = default(Bounds);
-				return;
-			}
-			Vector3 min = m_Vertices[0], max = min;
-			foreach (Vector3 p in m_Vertices)
-			{
-				min = new Vector3(Math.Min(min.x, p.x), Math.Min(min.y, p.y), Math.Min(min.z, p.z));
-				max = new Vector3(Math.Max(max.x, p.x), Math.Max(max.y, p.y), Math.Max(max.z, p.z));
-			}
-			bounds = new Bounds((min + max) * 0.5f, max - min);
 		}
 
 		public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes = true, bool useMatrices = true)
@@ -118,7 +98,6 @@ namespace UnityEngine
 			m_Uv = uv.Count == v.Count ? uv.ToArray() : new Vector2[0];
 			m_Colors = col.Count == v.Count ? col.ToArray() : new Color[0];
 			subMeshes = mergeSubMeshes || subs.Count == 0 ? new List<int[]> { subs.SelectMany(s => s).ToArray() } : subs;
-			RecalculateBounds();
 		}
 	}
 

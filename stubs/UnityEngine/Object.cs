@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Object): name, instance id, Unity's null equality, Destroy, Instantiate.
+// Stand-in for the Unity engine (UnityEngine.Object): name, instance id, Unity's null equality, Destroy.
 using System;
 
 namespace UnityEngine
@@ -107,44 +107,5 @@ namespace UnityEngine
 			destroyed = true;
 		}
 
-		public static T Instantiate<T>(T original) where T : Object
-		{
-			return (T)Instantiate(original, null);
-		}
-
-		public static T Instantiate<T>(T original, Transform parent) where T : Object
-		{
-			return (T)Instantiate((Object)original, parent);
-		}
-
-		public static Object Instantiate(Object original, Transform parent)
-		{
-			Component c = original as Component;
-			GameObject go = (object)c != null ? c.gameObject : (GameObject)original;
-			GameObject clone = go.Clone(parent);
-			clone.name = go.name + "(Clone)";
-			clone.Awaken();
-			return (object)c != null ? clone.components[go.components.IndexOf(c)] : clone;
-		}
-
-		internal Object Copy()
-		{
-			Object o = (Object)MemberwiseClone();
-			o.id = --lastId;
-			return o;
-		}
-
-		public static T FindObjectOfType<T>() where T : Object
-		{
-			foreach (GameObject go in EngineLoop.gameObjects)
-			{
-				T t = go.activeInHierarchy ? go.GetComponent<T>() : null;
-				if (t != null)
-				{
-					return t;
-				}
-			}
-			return null;
-		}
 	}
 }

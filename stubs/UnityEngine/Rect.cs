@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Rect, RectOffset, Bounds, Mathf): plain value types and math.
+// Stand-in for the Unity engine (UnityEngine.Rect, RectOffset, Mathf): plain value types and math.
 using System;
 
 namespace UnityEngine
@@ -46,22 +46,6 @@ namespace UnityEngine
 			this.top = top;
 			this.bottom = bottom;
 		}
-	}
-
-	public struct Bounds
-	{
-		public Vector3 center;
-		public Vector3 size;
-
-		public Bounds(Vector3 center, Vector3 size)
-		{
-			this.center = center;
-			this.size = size;
-		}
-
-		public Vector3 extents => size * 0.5f;
-		public Vector3 min => center - extents;
-		public Vector3 max => center + extents;
 	}
 
 	public static class Mathf
