@@ -143,6 +143,10 @@ public class DrawMesh : MonoBehaviour
 				t.AddRange(disc ? new[] { n, i + 1, i } : new[] { n + i, i + 1, i, n + i, n + i + 1, i + 1 });
 			}
 		}
+		if (to < from)
+		{
+			t.Reverse();
+		}
 		if (disc)
 		{
 			v[n] = center;

@@ -31,9 +31,10 @@ public class DrawMeshTests
 			c = dm:DrawCircle(2, 8, {x=1, y=0, z=0})
 			r = dm:DrawRing(1, 2, 8, o)
 			f = dm:Flabellate(2, 0, 90, 4, o)
-			g = dm:Flabellate(2, 0, 90, 4, o, 1)");
-		int[,] counts = { { 3, 1 }, { 4, 2 }, { 10, 8 }, { 18, 16 }, { 6, 4 }, { 10, 8 } };
-		string[] names = { "t", "s", "c", "r", "f", "g" };
+			g = dm:Flabellate(2, 0, 90, 4, o, 1)
+			h = dm:Flabellate(2, 90, 0, 4, o)");
+		int[,] counts = { { 3, 1 }, { 4, 2 }, { 10, 8 }, { 18, 16 }, { 6, 4 }, { 10, 8 }, { 6, 4 } };
+		string[] names = { "t", "s", "c", "r", "f", "g", "h" };
 		for (int i = 0; i < names.Length; i++)
 		{
 			Mesh m = (Mesh)host.Get(names[i]);

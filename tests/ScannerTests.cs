@@ -12,7 +12,7 @@ public class ScannerTests : IDisposable
 
 	public ScannerTests()
 	{
-		Environment.SetEnvironmentVariable("QR_CAMERA_TEXT", "room:42");
+		Environment.SetEnvironmentVariable("QR_CAMERA_TEXT", "room:42 二维码");
 		scanner.rootNode = new GameObject("View").transform;
 		scanner.rootNode.gameObject.SetActive(false);
 		scanner.rawImage = scanner.rootNode.gameObject.AddComponent<RawImage>();
@@ -34,7 +34,7 @@ public class ScannerTests : IDisposable
 		WebCamTexture camera = Assert.IsType<WebCamTexture>(scanner.rawImage.texture);
 		Assert.True(camera.isPlaying);
 		host.Frames(3);
-		Assert.Equal("room:42", host.Get("result"));
+		Assert.Equal("room:42 二维码", host.Get("result"));
 		Assert.Equal(1.0, host.Get("count"));
 		Assert.False(camera.isPlaying);
 	}

@@ -72,6 +72,10 @@ public class WebManagerTests
 		Assert.NotEmpty((string)host.Get("failed"));
 		Assert.Equal(0.0, host.Get("progress"));
 		Assert.Null(host.Get("loaded"));
+		using TestHost refused = Open("nonsense");
+		refused.Frames(1);
+		Assert.Equal(-1.0, refused.Get("code"));
+		Assert.NotEmpty((string)refused.Get("failed"));
 	}
 
 	[Fact]

@@ -38,6 +38,7 @@ namespace UnityEngine
 
 		public static void OpenURL(string url)
 		{
+			Debug.Log("OpenURL " + url);
 		}
 	}
 

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine.WebCamTexture, WebCamDevice): one device camera whose picture is a QR code of $QR_CAMERA_TEXT, blank when unset.
 using System;
 using ZXing;
-using ZXing.Common;
+using ZXing.QrCode;
 
 namespace UnityEngine
 {
@@ -32,7 +32,7 @@ namespace UnityEngine
 			{
 				return pixels;
 			}
-			BarcodeWriterPixelData writer = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = width, Height = height } };
+			BarcodeWriterPixelData writer = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new QrCodeEncodingOptions { Width = width, Height = height, CharacterSet = "UTF-8" } };
 			byte[] bgra = writer.Write(text).Pixels;
 			for (int i = 0; i < pixels.Length; i++)
 			{

@@ -26,7 +26,14 @@ public class WebView : MonoBehaviour
 	{
 		this.url = url;
 		progress = 0;
-		task = client.GetStringAsync(url);
+		try
+		{
+			task = client.GetStringAsync(url);
+		}
+		catch (Exception e)
+		{
+			task = Task.FromException<string>(e);
+		}
 	}
 
 	public void EvaluateJS(string js)
