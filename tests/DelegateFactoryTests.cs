@@ -10,12 +10,18 @@ public class DelegateFactoryTests
 	public void DictFactoryCallsLuaFunctionWithArguments()
 	{
 		using var host = new TestHost();
-		host.Run("sum = 0 function add(a, b) sum = sum + a * 10 + b end function inc(x) return x + 1 end");
+		host.Run("sum = 0 function add(a, b) sum = sum + a * 10 + b end function inc(x) return x + 1 end function text(x) return 'x' end function rot() return {x=1, y=2, z=3, w=4} end");
 		var add = (Action<int, int>)DelegateFactory.dict[typeof(Action<int, int>)]((LuaFunction)host.Get("add"), null, false);
 		var inc = (Func<int, int>)DelegateFactory.dict[typeof(Func<int, int>)]((LuaFunction)host.Get("inc"), null, false);
+		var text = (Func<int, int>)DelegateFactory.dict[typeof(Func<int, int>)]((LuaFunction)host.Get("text"), null, false);
+		var rot = (DOGetter<UnityEngine.Quaternion>)DelegateFactory.dict[typeof(DOGetter<UnityEngine.Quaternion>)]((LuaFunction)host.Get("rot"), null, false);
 		add(4, 2);
 		Assert.Equal(42.0, host.Get("sum"));
 		Assert.Equal(21, inc(20));
+		Assert.Equal(new UnityEngine.Quaternion(1f, 2f, 3f, 4f), rot());
+		int top = LuaDLL.lua_gettop(host.Lua.L);
+		Assert.StartsWith("Lua function returned string", Assert.Throws<LuaException>(() => text(1)).Message);
+		Assert.Equal(top, LuaDLL.lua_gettop(host.Lua.L));
 	}
 
 	[Fact]

@@ -23,10 +23,10 @@ public class HighlighterTests
 		host.Frames(1);
 		Assert.Equal(1f / 3f, h.color.a, 3);
 		host.Frames(2);
-		host.Run("on, c = h.constant, h.constantColor; h:ConstantSwitch(); sw = h.constant");
+		host.Run("on, c = h.constant, h.constantColor.r; h:ConstantSwitch(); sw = h.constant");
 		host.Frames(1);
 		Assert.Equal(true, host.Get("on"));
-		Assert.Equal(1.0, ((LuaTable)host.Get("c"))["r"]);
+		Assert.Equal(1.0, host.Get("c"));
 		Assert.Equal(false, host.Get("sw"));
 		Assert.Equal(1f - 4f / 30f, h.color.a, 3);
 		host.Run("h:ConstantSwitch(); h:ConstantOff(0.1)");
@@ -53,10 +53,10 @@ public class HighlighterTests
 		Assert.Equal(0f, h.color.a);
 	}
 
-	static double[] Rgb(object color)
+	static double[] Rgb(TestHost host, string color)
 	{
-		LuaTable t = (LuaTable)color;
-		return new[] { Math.Round((double)t["r"], 3), Math.Round((double)t["g"], 3), Math.Round((double)t["b"], 3) };
+		host.Run($"x, y, z = {color}.r, {color}.g, {color}.b");
+		return new[] { Math.Round((double)host.Get("x"), 3), Math.Round((double)host.Get("y"), 3), Math.Round((double)host.Get("z"), 3) };
 	}
 
 	[Fact]
@@ -64,8 +64,8 @@ public class HighlighterTests
 	{
 		using var host = new TestHost();
 		host.Run("a = HighlightingSystem.Highlighter.HSVToRGB(0, 1, 1); b = HighlightingSystem.Highlighter.HSVToRGB(2/3, 0.5, 0.8)");
-		Assert.Equal(new[] { 1.0, 0.0, 0.0 }, Rgb(host.Get("a")));
-		Assert.Equal(new[] { 0.4, 0.4, 0.8 }, Rgb(host.Get("b")));
+		Assert.Equal(new[] { 1.0, 0.0, 0.0 }, Rgb(host, "a"));
+		Assert.Equal(new[] { 0.4, 0.4, 0.8 }, Rgb(host, "b"));
 	}
 
 	[Fact]

@@ -30,8 +30,10 @@ public class RuntimeTests
 	public void StaticMembersAreOnTheClassTable()
 	{
 		using var host = new TestHost();
-		host.Run("c = HighlightingSystem.Highlighter.HSVToRGB(0, 0, 1) s = UnityEngine.UI.LoopScrollSendIndexSource.Instance r = c.r + c.g + c.b");
+		host.Run("c = HighlightingSystem.Highlighter.HSVToRGB(0, 0, 1) r = c.r + c.g + c.b");
+		host.Run("ok, err = pcall(function() UnityEngine.UI.LoopScrollSendIndexSource.Instance = 5 end) s = UnityEngine.UI.LoopScrollSendIndexSource.Instance");
 		Assert.Equal(3.0, host.Get("r"));
+		Assert.Equal("test:1: Instance is read-only", host.Get("err"));
 		Assert.Same(LoopScrollSendIndexSource.Instance, host.Get("s"));
 	}
 
@@ -76,14 +78,14 @@ public class RuntimeTests
 	{
 		using var host = new TestHost();
 		host.Run("function add(a, b) return a + b end function keep(n) kept = n end");
-		LuaFunction add = host.Lua.GetFunction("add");
+		LuaFunction add = (LuaFunction)host.Get("add");
 		add.BeginPCall();
 		add.Push(2);
 		add.Push(3.5);
 		add.PCall();
 		double sum = add.CheckNumber();
 		add.EndPCall();
-		DelegateTraits<Action<int>>.Create(host.Lua.GetFunction("keep"))(7);
+		DelegateTraits<Action<int>>.Create((LuaFunction)host.Get("keep"))(7);
 		Assert.Equal(5.5, sum);
 		Assert.Equal(7.0, host.Get("kept"));
 		Assert.Throws<LuaException>(() => add.Call("a", null));

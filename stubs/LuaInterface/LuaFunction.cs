@@ -43,27 +43,6 @@ namespace LuaInterface
 		internal LuaTable(IntPtr L, int pos) : base(L, pos)
 		{
 		}
-
-		public object this[string key]
-		{
-			get
-			{
-				Lua s = Push();
-				s.PushString(key);
-				s.RawGet(-2);
-				object o = ToLua.ToObject(state.L, -1);
-				s.Pop(2);
-				return o;
-			}
-			set
-			{
-				Lua s = Push();
-				s.PushString(key);
-				ToLua.Push(state.L, value);
-				s.RawSet(-3);
-				s.Pop(1);
-			}
-		}
 	}
 
 	public class LuaFunction : LuaBaseRef
@@ -105,7 +84,9 @@ namespace LuaInterface
 			next++;
 			if (v == ToLua.Fail)
 			{
-				throw new LuaException("Lua function returned " + state.lua.TypeName(next - 1) + ", " + typeof(T).Name + " expected");
+				string msg = "Lua function returned " + state.lua.TypeName(next - 1) + ", " + typeof(T).Name + " expected";
+				EndPCall();
+				throw new LuaException(msg);
 			}
 			return (T)v;
 		}

@@ -63,22 +63,21 @@ local function lookup(t, o, k)
 		t = up(t)
 	until not t
 end
-local cmeta = {__index = function(c, k) return lookup(c, nil, k) end}
+local function store(t, o, k, v)
+	repeat
+		local f = sets[t][k]
+		if f then return f(o, v) end
+		if gets[t][k] then error(tostring(k) .. ' is read-only', 2) end
+		t = up(t)
+	until not t
+	error('field or property ' .. tostring(k) .. ' does not exist', 2)
+end
 local function newclass(id)
 	local c = {__gc = gc, __tostring = tostr}
 	gets[c], sets[c], ids[c] = {}, {}, id
 	c.__index = function(o, k) return lookup(c, o, k) end
-	c.__newindex = function(o, k, v)
-		local t = c
-		repeat
-			local f = sets[t][k]
-			if f then return f(o, v) end
-			if gets[t][k] then error(tostring(k) .. ' is read-only', 2) end
-			t = up(t)
-		until not t
-		error('field or property ' .. tostring(k) .. ' does not exist', 2)
-	end
-	return setmetatable(c, cmeta)
+	c.__newindex = function(o, k, v) return store(c, o, k, v) end
+	return c, setmetatable({}, {__index = function(_, k) return lookup(c, nil, k) end, __newindex = function(_, k, v) return store(c, nil, k, v) end})
 end
 local function var(c, k, g, s)
 	gets[c][k] = g and wrap(g)
@@ -227,11 +226,6 @@ return E, wrap, newclass, var, obj, list, dlg, setmetatable({}, {__mode = 'v'})
 			}
 		}
 
-		public LuaFunction GetFunction(string name)
-		{
-			return this[name] as LuaFunction;
-		}
-
 		public void BeginModule(string name)
 		{
 			if (name == null)
@@ -261,13 +255,13 @@ return E, wrap, newclass, var, obj, list, dlg, setmetatable({}, {__mode = 'v'})
 			lua.RawGetInteger(LuaRegistry.Index, classRef);
 			lua.PushInteger(types.Count);
 			types.Add(t);
-			Call(1, 1);
+			Call(1, 2);
+			lua.PushString(name ?? t.Name);
+			lua.Insert(-2);
+			lua.RawSet(-4);
 			lua.PushCopy(-1);
 			classes[t] = lua.Ref(LuaRegistry.Index);
 			metas.Clear();
-			lua.PushString(name ?? t.Name);
-			lua.PushCopy(-2);
-			lua.RawSet(-4);
 		}
 
 		void PushFunction(string name, LuaCSFunction f)

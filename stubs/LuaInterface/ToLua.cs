@@ -187,6 +187,10 @@ namespace LuaInterface
 				{
 					return ToColor(L, pos);
 				}
+				if (t == typeof(Quaternion))
+				{
+					return new Quaternion(F(s, pos, "x"), F(s, pos, "y"), F(s, pos, "z"), F(s, pos, "w"));
+				}
 				if (typeof(IList).IsAssignableFrom(t) && (t.IsArray || t.IsGenericType))
 				{
 					Type et = t.IsArray ? t.GetElementType() : t.GetGenericArguments()[0];
@@ -362,6 +366,9 @@ namespace LuaInterface
 					return;
 				case Color c:
 					Table(s, "rgba", c.r, c.g, c.b, c.a);
+					return;
+				case Quaternion q:
+					Table(s, "xyzw", q.x, q.y, q.z, q.w);
 					return;
 				case UnityEngine.Object u when u == null:
 					s.PushNil();
