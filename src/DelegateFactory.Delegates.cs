@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using DG.Tweening;
 using DG.Tweening.Core;
-using System.Collections.Generic;
 using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 
