@@ -31,7 +31,6 @@ public class LuaFramework_WebManagerWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int EnableWKWebView(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The count includes the WebManager at index 1, which Lua passes when the method is
@@ -42,21 +41,19 @@ public class LuaFramework_WebManagerWrap
 			webManager.EnableWKWebView(isON);
 			// The return value is how many results were pushed onto the Lua stack. Zero means the
 			// Lua call returns nothing.
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
 			// Turns the C# exception into a Lua error, so the exception does not propagate into
 			// the native Lua runtime.
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int OpenURL(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Seven arguments: self, URL, server id, three Lua callbacks and a Transform.
@@ -69,38 +66,34 @@ public class LuaFramework_WebManagerWrap
 			LuaFunction function3 = ToLua.CheckLuaFunction(L, 6);
 			UnityEngine.Transform transform = (UnityEngine.Transform)ToLua.CheckObject<UnityEngine.Transform>(L, 7);
 			webManager.OpenURL(uRL, serverId, function, function2, function3, transform);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CloseURL(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
 			string serverId = ToLua.CheckString(L, 2);
 			webManager.CloseURL(serverId);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int EvaluateJS(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -108,19 +101,17 @@ public class LuaFramework_WebManagerWrap
 			string serverId = ToLua.CheckString(L, 2);
 			string function = ToLua.CheckString(L, 3);
 			webManager.EvaluateJS(serverId, function);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetMargins(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 7);
@@ -134,19 +125,17 @@ public class LuaFramework_WebManagerWrap
 			int bottom = (int)LuaDLL.luaL_checknumber(L, 6);
 			bool relative = LuaDLL.luaL_checkboolean(L, 7);
 			webManager.SetMargins(serverId, left, top, right, bottom, relative);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetVisible(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -154,38 +143,34 @@ public class LuaFramework_WebManagerWrap
 			string serverId = ToLua.CheckString(L, 2);
 			bool visible = LuaDLL.luaL_checkboolean(L, 3);
 			webManager.SetVisible(serverId, visible);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ClearCookies(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
 			string url = ToLua.CheckString(L, 2);
 			webManager.ClearCookies(url);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int QueryProgress(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -194,19 +179,17 @@ public class LuaFramework_WebManagerWrap
 			int i = webManager.QueryProgress(serverId);
 			LuaDLL.lua_pushinteger(L, i);
 			// One result: the integer pushed just above.
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int OnShopClick(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The overload is picked by argument count alone. Two arguments means addUrlParam
@@ -217,7 +200,7 @@ public class LuaFramework_WebManagerWrap
 				LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
 				string serverId = ToLua.CheckString(L, 2);
 				webManager.OnShopClick(serverId, false);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3)
 			{
@@ -225,43 +208,39 @@ public class LuaFramework_WebManagerWrap
 				string serverId2 = ToLua.CheckString(L, 2);
 				bool addUrlParam = LuaDLL.luaL_checkboolean(L, 3);
 				webManager2.OnShopClick(serverId2, addUrlParam);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.WebManager.OnShopClick");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.WebManager.OnShopClick");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int OnShopClickLoadURL(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
 			string url = ToLua.CheckString(L, 2);
 			webManager.OnShopClickLoadURL(url);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -272,12 +251,11 @@ public class LuaFramework_WebManagerWrap
 			// UnityEngine.Object's == also treats a destroyed object as equal to null.
 			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 }

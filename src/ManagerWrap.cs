@@ -16,7 +16,6 @@ public class ManagerWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -24,12 +23,11 @@ public class ManagerWrap
 			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 }

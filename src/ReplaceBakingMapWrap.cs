@@ -31,7 +31,6 @@ public class ReplaceBakingMapWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetDay(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The only argument is the component itself, so Lua must call obj:SetDay() with colon
@@ -40,37 +39,33 @@ public class ReplaceBakingMapWrap
 			// Raises a Lua argument error if self is nil or not a ReplaceBakingMap.
 			ReplaceBakingMap replaceBakingMap = (ReplaceBakingMap)ToLua.CheckObject<ReplaceBakingMap>(L, 1);
 			replaceBakingMap.SetDay();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetNight(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			ReplaceBakingMap replaceBakingMap = (ReplaceBakingMap)ToLua.CheckObject<ReplaceBakingMap>(L, 1);
 			replaceBakingMap.SetNight();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Both operands are read with ToObject rather than checked, so either side may be nil.
@@ -82,13 +77,12 @@ public class ReplaceBakingMapWrap
 			// Unity's overloaded == applies, so a destroyed object and null compare equal.
 			bool b = @object == object2;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -97,7 +91,6 @@ public class ReplaceBakingMapWrap
 		// obj is declared outside the try so the catch can pass it to toluaL_exception along with
 		// the nil-index message.
 		object obj = null;
-		int result;
 		try
 		{
 			// Self is not type-checked here. Nil ends in NullReferenceException and a wrong type
@@ -105,128 +98,115 @@ public class ReplaceBakingMapWrap
 			obj = ToLua.ToObject(L, 1);
 			System.Collections.Generic.List<UnityEngine.Texture2D> dayLightMap = ((ReplaceBakingMap)obj).dayLightMap;
 			ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Texture2D>>(L, dayLightMap);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightMap on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightMap on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dayLightDir(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			System.Collections.Generic.List<UnityEngine.Texture2D> dayLightDir = ((ReplaceBakingMap)obj).dayLightDir;
 			ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Texture2D>>(L, dayLightDir);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightDir on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightDir on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_nightLightMap(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			System.Collections.Generic.List<UnityEngine.Texture2D> nightLightMap = ((ReplaceBakingMap)obj).nightLightMap;
 			ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Texture2D>>(L, nightLightMap);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightMap on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightMap on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_nightLightDir(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			System.Collections.Generic.List<UnityEngine.Texture2D> nightLightDir = ((ReplaceBakingMap)obj).nightLightDir;
 			ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Texture2D>>(L, nightLightDir);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightDir on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightDir on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_mapMat(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			System.Collections.Generic.List<UnityEngine.Material> mapMat = ((ReplaceBakingMap)obj).mapMat;
 			ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Material>>(L, mapMat);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mapMat on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mapMat on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_F(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float f = ((ReplaceBakingMap)obj).F;
 			// Widening float to double loses nothing.
 			LuaDLL.lua_pushnumber(L, (double)f);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index F on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index F on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_DayOrNight(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.Animator dayOrNight = ((ReplaceBakingMap)obj).DayOrNight;
 			ToLua.Push(L, (UnityEngine.Object)dayOrNight);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index DayOrNight on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index DayOrNight on a nil value");
 		}
-		return result;
 	}
 
 	/// <summary>
@@ -237,7 +217,6 @@ public class ReplaceBakingMapWrap
 	private static int set_dayLightMap(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -245,80 +224,72 @@ public class ReplaceBakingMapWrap
 			// Raises a Lua error unless the value is a List<Texture2D>.
 			System.Collections.Generic.List<UnityEngine.Texture2D> dayLightMap = (System.Collections.Generic.List<UnityEngine.Texture2D>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Texture2D>));
 			replaceBakingMap.dayLightMap = dayLightMap;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightMap on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightMap on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dayLightDir(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ReplaceBakingMap replaceBakingMap = (ReplaceBakingMap)obj;
 			System.Collections.Generic.List<UnityEngine.Texture2D> dayLightDir = (System.Collections.Generic.List<UnityEngine.Texture2D>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Texture2D>));
 			replaceBakingMap.dayLightDir = dayLightDir;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightDir on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index dayLightDir on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_nightLightMap(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ReplaceBakingMap replaceBakingMap = (ReplaceBakingMap)obj;
 			System.Collections.Generic.List<UnityEngine.Texture2D> nightLightMap = (System.Collections.Generic.List<UnityEngine.Texture2D>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Texture2D>));
 			replaceBakingMap.nightLightMap = nightLightMap;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightMap on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightMap on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_nightLightDir(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ReplaceBakingMap replaceBakingMap = (ReplaceBakingMap)obj;
 			System.Collections.Generic.List<UnityEngine.Texture2D> nightLightDir = (System.Collections.Generic.List<UnityEngine.Texture2D>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Texture2D>));
 			replaceBakingMap.nightLightDir = nightLightDir;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightDir on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index nightLightDir on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_mapMat(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -326,20 +297,18 @@ public class ReplaceBakingMapWrap
 			// Raises a Lua error unless the value is a List<Material>.
 			System.Collections.Generic.List<UnityEngine.Material> mapMat = (System.Collections.Generic.List<UnityEngine.Material>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Material>));
 			replaceBakingMap.mapMat = mapMat;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mapMat on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mapMat on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_F(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -348,20 +317,18 @@ public class ReplaceBakingMapWrap
 			// about 0.100000001, and a later read of F returns that value, not 0.1.
 			float f = (float)LuaDLL.luaL_checknumber(L, 2);
 			replaceBakingMap.F = f;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index F on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index F on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_DayOrNight(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -369,12 +336,11 @@ public class ReplaceBakingMapWrap
 			// Raises a Lua error unless the value is an Animator.
 			UnityEngine.Animator dayOrNight = (UnityEngine.Animator)ToLua.CheckObject<UnityEngine.Animator>(L, 2);
 			replaceBakingMap.DayOrNight = dayOrNight;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index DayOrNight on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index DayOrNight on a nil value");
 		}
-		return result;
 	}
 }

@@ -22,7 +22,6 @@ public class ScreenBrokenWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Operands are read unchecked, so nil is allowed on either side. A
@@ -33,20 +32,18 @@ public class ScreenBrokenWrap
 			// Unity's overloaded == applies, so a destroyed object equals null.
 			bool b = @object == object2;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_select(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			// Self is not type-checked, so nil or a wrong type surfaces as an exception, which the
@@ -55,77 +52,69 @@ public class ScreenBrokenWrap
 			int @select = ((ScreenBroken)obj).select;
 			// select is pushed as a Lua integer.
 			LuaDLL.lua_pushinteger(L, @select);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index select on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index select on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_matList(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			System.Collections.Generic.List<UnityEngine.Material> matList = ((ScreenBroken)obj).matList;
 			ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Material>>(L, matList);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index matList on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index matList on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_mat(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.Material mat = ((ScreenBroken)obj).mat;
 			ToLua.Push(L, (UnityEngine.Object)mat);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mat on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mat on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_normalScale(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float normalScale = ((ScreenBroken)obj).normalScale;
 			LuaDLL.lua_pushnumber(L, (double)normalScale);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index normalScale on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index normalScale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_select(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -134,20 +123,18 @@ public class ScreenBrokenWrap
 			// input is accepted, not rejected.
 			int @select = (int)LuaDLL.luaL_checknumber(L, 2);
 			screenBroken.select = @select;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index select on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index select on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_matList(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -155,20 +142,18 @@ public class ScreenBrokenWrap
 			// Raises a Lua error unless the value is a List<Material>.
 			System.Collections.Generic.List<UnityEngine.Material> matList = (System.Collections.Generic.List<UnityEngine.Material>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Material>));
 			screenBroken.matList = matList;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index matList on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index matList on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_mat(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -176,20 +161,18 @@ public class ScreenBrokenWrap
 			// Raises a Lua error unless the value is a Material.
 			UnityEngine.Material mat = (UnityEngine.Material)ToLua.CheckObject<UnityEngine.Material>(L, 2);
 			screenBroken.mat = mat;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mat on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mat on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_normalScale(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -198,12 +181,11 @@ public class ScreenBrokenWrap
 			// written.
 			float normalScale = (float)LuaDLL.luaL_checknumber(L, 2);
 			screenBroken.normalScale = normalScale;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index normalScale on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index normalScale on a nil value");
 		}
-		return result;
 	}
 }

@@ -27,7 +27,6 @@ public class ScreenRainWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -37,13 +36,12 @@ public class ScreenRainWrap
 			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool o = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -52,7 +50,6 @@ public class ScreenRainWrap
 		// Declared before the try so the handler receives the receiver and can report the
 		// nil-index message when it is missing.
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -63,120 +60,108 @@ public class ScreenRainWrap
 			// Lua numbers are doubles, so the float widens without loss.
 			LuaDLL.lua_pushnumber(L, (double)blend);
 			// One value pushed.
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index blend on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index blend on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_moreRainAmount(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float moreRainAmount = screenRain.moreRainAmount;
 			LuaDLL.lua_pushnumber(L, (double)moreRainAmount);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index moreRainAmount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index moreRainAmount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_wipe(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			bool wipe = screenRain.wipe;
 			LuaDLL.lua_pushboolean(L, wipe);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipe on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipe on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_wipeSizeX(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float wipeSizeX = screenRain.wipeSizeX;
 			LuaDLL.lua_pushnumber(L, (double)wipeSizeX);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeX on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeX on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_wipeSizeY(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float wipeSizeY = screenRain.wipeSizeY;
 			LuaDLL.lua_pushnumber(L, (double)wipeSizeY);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeY on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeY on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_debugWipe(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			bool debugWipe = screenRain.debugWipe;
 			LuaDLL.lua_pushboolean(L, debugWipe);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index debugWipe on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index debugWipe on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_blend(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -186,40 +171,36 @@ public class ScreenRainWrap
 			float blend = (float)LuaDLL.luaL_checknumber(L, 2);
 			screenRain.blend = blend;
 			// Setters push nothing, so they return zero.
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index blend on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index blend on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_moreRainAmount(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float moreRainAmount = (float)LuaDLL.luaL_checknumber(L, 2);
 			screenRain.moreRainAmount = moreRainAmount;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index moreRainAmount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index moreRainAmount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_wipe(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -227,72 +208,65 @@ public class ScreenRainWrap
 			// A non-boolean argument raises a Lua error rather than being coerced by truthiness.
 			bool wipe = LuaDLL.luaL_checkboolean(L, 2);
 			screenRain.wipe = wipe;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipe on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipe on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_wipeSizeX(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float wipeSizeX = (float)LuaDLL.luaL_checknumber(L, 2);
 			screenRain.wipeSizeX = wipeSizeX;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeX on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeX on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_wipeSizeY(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float wipeSizeY = (float)LuaDLL.luaL_checknumber(L, 2);
 			screenRain.wipeSizeY = wipeSizeY;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeY on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index wipeSizeY on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_debugWipe(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			bool debugWipe = LuaDLL.luaL_checkboolean(L, 2);
 			screenRain.debugWipe = debugWipe;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index debugWipe on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index debugWipe on a nil value");
 		}
-		return result;
 	}
 }

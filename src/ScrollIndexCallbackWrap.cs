@@ -17,7 +17,6 @@ public class ScrollIndexCallbackWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -25,20 +24,18 @@ public class ScrollIndexCallbackWrap
 			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool o = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_element(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -47,20 +44,18 @@ public class ScrollIndexCallbackWrap
 			// Push hands Lua the LayoutElement as a userdata object, so later reads see the same
 			// component.
 			ToLua.Push(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index element on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index element on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_element(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -68,12 +63,11 @@ public class ScrollIndexCallbackWrap
 			// A second argument of another type raises a Lua error before the field is changed.
 			UnityEngine.UI.LayoutElement element = (UnityEngine.UI.LayoutElement)ToLua.CheckObject<UnityEngine.UI.LayoutElement>(L, 2);
 			scrollIndexCallback.element = element;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index element on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index element on a nil value");
 		}
-		return result;
 	}
 }

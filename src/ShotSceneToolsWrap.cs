@@ -19,7 +19,6 @@ public class ShotSceneToolsWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int MakeCameraImgAsync(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The overload is picked by argument count. Six uses isSenceVideo false, and seven
@@ -35,7 +34,7 @@ public class ShotSceneToolsWrap
 				int y = (int)LuaDLL.luaL_checknumber(L, 5);
 				string fileName = ToLua.CheckString(L, 6);
 				ShotSceneTools.MakeCameraImgAsync(camera, width, height, x, y, fileName, false);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7)
 			{
@@ -47,27 +46,25 @@ public class ShotSceneToolsWrap
 				string fileName2 = ToLua.CheckString(L, 6);
 				bool isSenceVideo = LuaDLL.luaL_checkboolean(L, 7);
 				ShotSceneTools.MakeCameraImgAsync(camera2, width2, height2, x2, y2, fileName2, isSenceVideo);
-				result = 0;
+				return 0;
 			}
 			else
 			{
 				// Any other count raises a Lua error naming the method.
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: ShotSceneTools.MakeCameraImgAsync");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ShotSceneTools.MakeCameraImgAsync");
 			}
 		}
 		catch (Exception e)
 		{
 			// Errors from the argument checks or from the capture call itself are passed on to Lua
 			// as errors.
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int MakeCameraImg(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Four arguments capture with isSenceVideo false, and five take it from argument five.
@@ -80,7 +77,7 @@ public class ShotSceneToolsWrap
 				int height = (int)LuaDLL.luaL_checknumber(L, 3);
 				string fileName = ToLua.CheckString(L, 4);
 				ShotSceneTools.MakeCameraImg(camera, width, height, fileName, false);
-				result = 0;
+				return 0;
 			}
 			else if (num == 5)
 			{
@@ -90,24 +87,22 @@ public class ShotSceneToolsWrap
 				string fileName2 = ToLua.CheckString(L, 4);
 				bool isSenceVideo = LuaDLL.luaL_checkboolean(L, 5);
 				ShotSceneTools.MakeCameraImg(camera2, width2, height2, fileName2, isSenceVideo);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: ShotSceneTools.MakeCameraImg");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ShotSceneTools.MakeCameraImg");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -115,12 +110,11 @@ public class ShotSceneToolsWrap
 			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool o = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 }

@@ -19,7 +19,6 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ModifyMesh(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -30,31 +29,29 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 				UnityEngine.UI.BaseMeshEffect baseMeshEffect = (UnityEngine.UI.BaseMeshEffect)ToLua.CheckObject<UnityEngine.UI.BaseMeshEffect>(L, 1);
 				UnityEngine.Mesh mesh = (UnityEngine.Mesh)ToLua.ToObject(L, 2);
 				baseMeshEffect.ModifyMesh(mesh);
-				result = 0;
+				return 0;
 			}
 			else if (num == 2 && TypeChecker.CheckTypes<UnityEngine.UI.VertexHelper>(L, 2))
 			{
 				UnityEngine.UI.BaseMeshEffect baseMeshEffect2 = (UnityEngine.UI.BaseMeshEffect)ToLua.CheckObject<UnityEngine.UI.BaseMeshEffect>(L, 1);
 				UnityEngine.UI.VertexHelper vertexHelper = (UnityEngine.UI.VertexHelper)ToLua.ToObject(L, 2);
 				baseMeshEffect2.ModifyMesh(vertexHelper);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.BaseMeshEffect.ModifyMesh");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.BaseMeshEffect.ModifyMesh");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -63,12 +60,11 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 			// Uses UnityEngine.Object equality, so a destroyed object compares equal to nil.
 			bool b = object1 == object2;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 }

@@ -38,7 +38,6 @@ public class UnityEngine_UI_ButtonWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int OnPointerClick(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -47,19 +46,17 @@ public class UnityEngine_UI_ButtonWrap
 			// Argument 2 must be a PointerEventData; a plain BaseEventData fails the CheckObject
 			// above.
 			button.OnPointerClick(eventData);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int OnSubmit(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -68,19 +65,17 @@ public class UnityEngine_UI_ButtonWrap
 			// Submit takes the base event type, unlike OnPointerClick, so any BaseEventData is
 			// accepted here.
 			button.OnSubmit(eventData);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOTogglePause(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
@@ -89,38 +84,34 @@ public class UnityEngine_UI_ButtonWrap
 			// count is the single Lua return value.
 			int i = DG.Tweening.ShortcutExtensions.DOTogglePause(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOSmoothRewind(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 			int i = DG.Tweening.ShortcutExtensions.DOSmoothRewind(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DORewind(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -131,7 +122,7 @@ public class UnityEngine_UI_ButtonWrap
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DORewind(target, true);
 				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				return 1;
 			}
 			else if (num == 2)
 			{
@@ -139,24 +130,22 @@ public class UnityEngine_UI_ButtonWrap
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 2);
 				int i2 = DG.Tweening.ShortcutExtensions.DORewind(target2, includeDelay);
 				LuaDLL.lua_pushinteger(L, i2);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DORewind");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DORewind");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DORestart(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -166,7 +155,7 @@ public class UnityEngine_UI_ButtonWrap
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DORestart(target, true);
 				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				return 1;
 			}
 			else if (num == 2)
 			{
@@ -174,100 +163,90 @@ public class UnityEngine_UI_ButtonWrap
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 2);
 				int i2 = DG.Tweening.ShortcutExtensions.DORestart(target2, includeDelay);
 				LuaDLL.lua_pushinteger(L, i2);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DORestart");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DORestart");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOPlayForward(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 			int i = DG.Tweening.ShortcutExtensions.DOPlayForward(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOPlayBackwards(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 			int i = DG.Tweening.ShortcutExtensions.DOPlayBackwards(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOPlay(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 			int i = DG.Tweening.ShortcutExtensions.DOPlay(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOPause(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 			int i = DG.Tweening.ShortcutExtensions.DOPause(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOGoto(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -280,7 +259,7 @@ public class UnityEngine_UI_ButtonWrap
 				float num2 = (float)LuaDLL.luaL_checknumber(L, 2);
 				int i = DG.Tweening.ShortcutExtensions.DOGoto(target, num2, false);
 				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				return 1;
 			}
 			else if (num == 3)
 			{
@@ -289,43 +268,39 @@ public class UnityEngine_UI_ButtonWrap
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 3);
 				int i2 = DG.Tweening.ShortcutExtensions.DOGoto(target2, num3, includeDelay);
 				LuaDLL.lua_pushinteger(L, i2);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DOGoto");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DOGoto");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOFlip(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 			int i = DG.Tweening.ShortcutExtensions.DOFlip(target);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOKill(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -336,7 +311,7 @@ public class UnityEngine_UI_ButtonWrap
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DOKill(target, false);
 				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				return 1;
 			}
 			else if (num == 2)
 			{
@@ -344,24 +319,22 @@ public class UnityEngine_UI_ButtonWrap
 				bool complete = LuaDLL.luaL_checkboolean(L, 2);
 				int i2 = DG.Tweening.ShortcutExtensions.DOKill(target2, complete);
 				LuaDLL.lua_pushinteger(L, i2);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DOKill");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DOKill");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DOComplete(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -372,7 +345,7 @@ public class UnityEngine_UI_ButtonWrap
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DOComplete(target, false);
 				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				return 1;
 			}
 			else if (num == 2)
 			{
@@ -380,24 +353,22 @@ public class UnityEngine_UI_ButtonWrap
 				bool withCallbacks = LuaDLL.luaL_checkboolean(L, 2);
 				int i2 = DG.Tweening.ShortcutExtensions.DOComplete(target2, withCallbacks);
 				LuaDLL.lua_pushinteger(L, i2);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DOComplete");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.UI.Button.DOComplete");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -407,20 +378,18 @@ public class UnityEngine_UI_ButtonWrap
 			// the same Button are equal.
 			bool b = object1 == object2;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onClick(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			// The object is read before the cast so that, if the cast or access fails, the error
@@ -428,22 +397,20 @@ public class UnityEngine_UI_ButtonWrap
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.UI.Button.ButtonClickedEvent onClick = ((UnityEngine.UI.Button)obj).onClick;
 			ToLua.PushObject(L, onClick);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
 			// Returns the error to Lua; obj is passed so the message can tell a nil receiver from
 			// another failure.
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index onClick on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index onClick on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_onClick(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -452,12 +419,11 @@ public class UnityEngine_UI_ButtonWrap
 			// keeps its current event.
 			UnityEngine.UI.Button.ButtonClickedEvent onClick = (UnityEngine.UI.Button.ButtonClickedEvent)ToLua.CheckObject<UnityEngine.UI.Button.ButtonClickedEvent>(L, 2);
 			button.onClick = onClick;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index onClick on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index onClick on a nil value");
 		}
-		return result;
 	}
 }
