@@ -183,7 +183,7 @@ public class ReplaceBakingMapWrap
 			obj = ToLua.ToObject(L, 1);
 			float f = ((ReplaceBakingMap)obj).F;
 			// Widening float to double loses nothing.
-			LuaDLL.lua_pushnumber(L, (double)f);
+			LuaDLL.lua_pushnumber(L, f);
 			return 1;
 		}
 		catch (Exception e)
@@ -200,7 +200,7 @@ public class ReplaceBakingMapWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.Animator dayOrNight = ((ReplaceBakingMap)obj).DayOrNight;
-			ToLua.Push(L, (UnityEngine.Object)dayOrNight);
+			ToLua.Push(L, dayOrNight);
 			return 1;
 		}
 		catch (Exception e)

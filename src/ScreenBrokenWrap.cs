@@ -49,9 +49,9 @@ public class ScreenBrokenWrap
 			// Self is not type-checked, so nil or a wrong type surfaces as an exception, which the
 			// catch reports.
 			obj = ToLua.ToObject(L, 1);
-			int @select = ((ScreenBroken)obj).select;
+			int select = ((ScreenBroken)obj).select;
 			// select is pushed as a Lua integer.
-			LuaDLL.lua_pushinteger(L, @select);
+			LuaDLL.lua_pushinteger(L, select);
 			return 1;
 		}
 		catch (Exception e)
@@ -85,7 +85,7 @@ public class ScreenBrokenWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.Material mat = ((ScreenBroken)obj).mat;
-			ToLua.Push(L, (UnityEngine.Object)mat);
+			ToLua.Push(L, mat);
 			return 1;
 		}
 		catch (Exception e)
@@ -102,7 +102,7 @@ public class ScreenBrokenWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			float normalScale = ((ScreenBroken)obj).normalScale;
-			LuaDLL.lua_pushnumber(L, (double)normalScale);
+			LuaDLL.lua_pushnumber(L, normalScale);
 			return 1;
 		}
 		catch (Exception e)
@@ -121,8 +121,8 @@ public class ScreenBrokenWrap
 			ScreenBroken screenBroken = (ScreenBroken)obj;
 			// The cast truncates toward zero, so 2.9 becomes 2 and -1.5 becomes -1. Fractional
 			// input is accepted, not rejected.
-			int @select = (int)LuaDLL.luaL_checknumber(L, 2);
-			screenBroken.select = @select;
+			int select = (int)LuaDLL.luaL_checknumber(L, 2);
+			screenBroken.select = select;
 			return 0;
 		}
 		catch (Exception e)

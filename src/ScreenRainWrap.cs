@@ -40,7 +40,7 @@ public class ScreenRainWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -58,7 +58,7 @@ public class ScreenRainWrap
 			ScreenRain screenRain = (ScreenRain)obj;
 			float blend = screenRain.blend;
 			// Lua numbers are doubles, so the float widens without loss.
-			LuaDLL.lua_pushnumber(L, (double)blend);
+			LuaDLL.lua_pushnumber(L, blend);
 			// One value pushed.
 			return 1;
 		}
@@ -77,7 +77,7 @@ public class ScreenRainWrap
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float moreRainAmount = screenRain.moreRainAmount;
-			LuaDLL.lua_pushnumber(L, (double)moreRainAmount);
+			LuaDLL.lua_pushnumber(L, moreRainAmount);
 			return 1;
 		}
 		catch (Exception e)
@@ -113,7 +113,7 @@ public class ScreenRainWrap
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float wipeSizeX = screenRain.wipeSizeX;
-			LuaDLL.lua_pushnumber(L, (double)wipeSizeX);
+			LuaDLL.lua_pushnumber(L, wipeSizeX);
 			return 1;
 		}
 		catch (Exception e)
@@ -131,7 +131,7 @@ public class ScreenRainWrap
 			obj = ToLua.ToObject(L, 1);
 			ScreenRain screenRain = (ScreenRain)obj;
 			float wipeSizeY = screenRain.wipeSizeY;
-			LuaDLL.lua_pushnumber(L, (double)wipeSizeY);
+			LuaDLL.lua_pushnumber(L, wipeSizeY);
 			return 1;
 		}
 		catch (Exception e)

@@ -28,7 +28,7 @@ public class ScrollIndexCallbackWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 

@@ -58,7 +58,7 @@ public class ShotSceneToolsWrap
 		{
 			// Errors from the argument checks or from the capture call itself are passed on to Lua
 			// as errors.
-			return LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -96,7 +96,7 @@ public class ShotSceneToolsWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -114,7 +114,7 @@ public class ShotSceneToolsWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 }

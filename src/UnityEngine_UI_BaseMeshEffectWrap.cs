@@ -45,7 +45,7 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -64,7 +64,7 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 }

@@ -50,7 +50,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -69,7 +69,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -88,7 +88,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -105,7 +105,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -139,7 +139,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -172,7 +172,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -189,7 +189,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -206,7 +206,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -223,7 +223,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -240,7 +240,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -277,7 +277,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -294,7 +294,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -328,7 +328,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -362,7 +362,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -382,7 +382,7 @@ public class UnityEngine_UI_ButtonWrap
 		}
 		catch (Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
