@@ -59,13 +59,13 @@ public class LuaFramework_WebManagerWrap
 			// Seven arguments: self, URL, server id, three Lua callbacks and a Transform.
 			ToLua.CheckArgsCount(L, 7);
 			LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
-			string uRL = ToLua.CheckString(L, 2);
+			string url = ToLua.CheckString(L, 2);
 			string serverId = ToLua.CheckString(L, 3);
-			LuaFunction function = ToLua.CheckLuaFunction(L, 4);
-			LuaFunction function2 = ToLua.CheckLuaFunction(L, 5);
-			LuaFunction function3 = ToLua.CheckLuaFunction(L, 6);
-			UnityEngine.Transform transform = (UnityEngine.Transform)ToLua.CheckObject<UnityEngine.Transform>(L, 7);
-			webManager.OpenURL(uRL, serverId, function, function2, function3, transform);
+			LuaFunction onLoaded = ToLua.CheckLuaFunction(L, 4);
+			LuaFunction onFailed = ToLua.CheckLuaFunction(L, 5);
+			LuaFunction onClosed = ToLua.CheckLuaFunction(L, 6);
+			UnityEngine.Transform parent = (UnityEngine.Transform)ToLua.CheckObject<UnityEngine.Transform>(L, 7);
+			webManager.OpenURL(url, serverId, onLoaded, onFailed, onClosed, parent);
 			return 0;
 		}
 		catch (Exception e)
@@ -99,8 +99,8 @@ public class LuaFramework_WebManagerWrap
 			ToLua.CheckArgsCount(L, 3);
 			LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
 			string serverId = ToLua.CheckString(L, 2);
-			string function = ToLua.CheckString(L, 3);
-			webManager.EvaluateJS(serverId, function);
+			string js = ToLua.CheckString(L, 3);
+			webManager.EvaluateJS(serverId, js);
 			return 0;
 		}
 		catch (Exception e)
@@ -194,20 +194,20 @@ public class LuaFramework_WebManagerWrap
 		{
 			// The overload is picked by argument count alone. Two arguments means addUrlParam
 			// defaults to false. Any other count raises a Lua error.
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
 				string serverId = ToLua.CheckString(L, 2);
 				webManager.OnShopClick(serverId, false);
 				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				LuaFramework.WebManager webManager2 = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
-				string serverId2 = ToLua.CheckString(L, 2);
+				LuaFramework.WebManager webManager = (LuaFramework.WebManager)ToLua.CheckObject<LuaFramework.WebManager>(L, 1);
+				string serverId = ToLua.CheckString(L, 2);
 				bool addUrlParam = LuaDLL.luaL_checkboolean(L, 3);
-				webManager2.OnShopClick(serverId2, addUrlParam);
+				webManager.OnShopClick(serverId, addUrlParam);
 				return 0;
 			}
 			else

@@ -72,10 +72,10 @@ public class ReplaceBakingMapWrap
 			ToLua.CheckArgsCount(L, 2);
 			// An operand that is not a UnityEngine.Object throws InvalidCastException, which the
 			// catch reports as a Lua error.
-			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// Unity's overloaded == applies, so a destroyed object and null compare equal.
-			bool b = @object == object2;
+			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
 			return 1;
 		}

@@ -27,10 +27,10 @@ public class ScreenBrokenWrap
 			// Operands are read unchecked, so nil is allowed on either side. A
 			// non-UnityEngine.Object throws InvalidCastException inside the try.
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// Unity's overloaded == applies, so a destroyed object equals null.
-			bool b = @object == object2;
+			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
 			return 1;
 		}

@@ -23,8 +23,8 @@ public class ShotSceneToolsWrap
 		{
 			// The overload is picked by argument count. Six uses isSenceVideo false, and seven
 			// reads it from the last argument.
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 6)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 6)
 			{
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
 				// The cast truncates toward zero, so 99.7 becomes 99 and -0.5 becomes 0.
@@ -36,16 +36,16 @@ public class ShotSceneToolsWrap
 				ShotSceneTools.MakeCameraImgAsync(camera, width, height, x, y, fileName, false);
 				return 0;
 			}
-			else if (num == 7)
+			else if (count == 7)
 			{
-				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
-				int width2 = (int)LuaDLL.luaL_checknumber(L, 2);
-				int height2 = (int)LuaDLL.luaL_checknumber(L, 3);
-				int x2 = (int)LuaDLL.luaL_checknumber(L, 4);
-				int y2 = (int)LuaDLL.luaL_checknumber(L, 5);
-				string fileName2 = ToLua.CheckString(L, 6);
+				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				int width = (int)LuaDLL.luaL_checknumber(L, 2);
+				int height = (int)LuaDLL.luaL_checknumber(L, 3);
+				int x = (int)LuaDLL.luaL_checknumber(L, 4);
+				int y = (int)LuaDLL.luaL_checknumber(L, 5);
+				string fileName = ToLua.CheckString(L, 6);
 				bool isSenceVideo = LuaDLL.luaL_checkboolean(L, 7);
-				ShotSceneTools.MakeCameraImgAsync(camera2, width2, height2, x2, y2, fileName2, isSenceVideo);
+				ShotSceneTools.MakeCameraImgAsync(camera, width, height, x, y, fileName, isSenceVideo);
 				return 0;
 			}
 			else
@@ -69,8 +69,8 @@ public class ShotSceneToolsWrap
 		{
 			// Four arguments capture with isSenceVideo false, and five take it from argument five.
 			// Unlike the async form, there are no x and y arguments.
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 4)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 4)
 			{
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
 				int width = (int)LuaDLL.luaL_checknumber(L, 2);
@@ -79,14 +79,14 @@ public class ShotSceneToolsWrap
 				ShotSceneTools.MakeCameraImg(camera, width, height, fileName, false);
 				return 0;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
-				int width2 = (int)LuaDLL.luaL_checknumber(L, 2);
-				int height2 = (int)LuaDLL.luaL_checknumber(L, 3);
-				string fileName2 = ToLua.CheckString(L, 4);
+				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				int width = (int)LuaDLL.luaL_checknumber(L, 2);
+				int height = (int)LuaDLL.luaL_checknumber(L, 3);
+				string fileName = ToLua.CheckString(L, 4);
 				bool isSenceVideo = LuaDLL.luaL_checkboolean(L, 5);
-				ShotSceneTools.MakeCameraImg(camera2, width2, height2, fileName2, isSenceVideo);
+				ShotSceneTools.MakeCameraImg(camera, width, height, fileName, isSenceVideo);
 				return 0;
 			}
 			else

@@ -21,21 +21,21 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// The overload is picked by the type at argument 2, so a Mesh is tried before a
 			// VertexHelper; any other type or count raises a Lua error.
-			if (num == 2 && TypeChecker.CheckTypes<UnityEngine.Mesh>(L, 2))
+			if (count == 2 && TypeChecker.CheckTypes<UnityEngine.Mesh>(L, 2))
 			{
 				UnityEngine.UI.BaseMeshEffect baseMeshEffect = (UnityEngine.UI.BaseMeshEffect)ToLua.CheckObject<UnityEngine.UI.BaseMeshEffect>(L, 1);
 				UnityEngine.Mesh mesh = (UnityEngine.Mesh)ToLua.ToObject(L, 2);
 				baseMeshEffect.ModifyMesh(mesh);
 				return 0;
 			}
-			else if (num == 2 && TypeChecker.CheckTypes<UnityEngine.UI.VertexHelper>(L, 2))
+			else if (count == 2 && TypeChecker.CheckTypes<UnityEngine.UI.VertexHelper>(L, 2))
 			{
-				UnityEngine.UI.BaseMeshEffect baseMeshEffect2 = (UnityEngine.UI.BaseMeshEffect)ToLua.CheckObject<UnityEngine.UI.BaseMeshEffect>(L, 1);
+				UnityEngine.UI.BaseMeshEffect baseMeshEffect = (UnityEngine.UI.BaseMeshEffect)ToLua.CheckObject<UnityEngine.UI.BaseMeshEffect>(L, 1);
 				UnityEngine.UI.VertexHelper vertexHelper = (UnityEngine.UI.VertexHelper)ToLua.ToObject(L, 2);
-				baseMeshEffect2.ModifyMesh(vertexHelper);
+				baseMeshEffect.ModifyMesh(vertexHelper);
 				return 0;
 			}
 			else
@@ -55,10 +55,10 @@ public class UnityEngine_UI_BaseMeshEffectWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object object1 = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// Uses UnityEngine.Object equality, so a destroyed object compares equal to nil.
-			bool b = object1 == object2;
+			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
 			return 1;
 		}

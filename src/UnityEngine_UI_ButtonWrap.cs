@@ -114,22 +114,22 @@ public class UnityEngine_UI_ButtonWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// One argument uses includeDelay = true; two arguments let the script pass it, and any
 			// other count raises a Lua error.
-			if (num == 1)
+			if (count == 1)
 			{
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DORewind(target, true);
 				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				UnityEngine.UI.Button target2 = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
+				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 2);
-				int i2 = DG.Tweening.ShortcutExtensions.DORewind(target2, includeDelay);
-				LuaDLL.lua_pushinteger(L, i2);
+				int i = DG.Tweening.ShortcutExtensions.DORewind(target, includeDelay);
+				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
 			else
@@ -148,21 +148,21 @@ public class UnityEngine_UI_ButtonWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Same overload scheme as DORewind: includeDelay defaults to true when omitted.
-			if (num == 1)
+			if (count == 1)
 			{
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DORestart(target, true);
 				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				UnityEngine.UI.Button target2 = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
+				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 2);
-				int i2 = DG.Tweening.ShortcutExtensions.DORestart(target2, includeDelay);
-				LuaDLL.lua_pushinteger(L, i2);
+				int i = DG.Tweening.ShortcutExtensions.DORestart(target, includeDelay);
+				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
 			else
@@ -249,25 +249,24 @@ public class UnityEngine_UI_ButtonWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			// With two arguments includeDelay defaults to false, the opposite default from
-			// DORewind and DORestart; with three the script supplies it.
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			// With two arguments andPlay defaults to false; with three the script supplies it.
+			if (count == 2)
 			{
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				// The Lua number is narrowed to float before being passed as the goto time.
-				float num2 = (float)LuaDLL.luaL_checknumber(L, 2);
-				int i = DG.Tweening.ShortcutExtensions.DOGoto(target, num2, false);
+				float to = (float)LuaDLL.luaL_checknumber(L, 2);
+				int i = DG.Tweening.ShortcutExtensions.DOGoto(target, to, false);
 				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				UnityEngine.UI.Button target2 = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
-				float num3 = (float)LuaDLL.luaL_checknumber(L, 2);
-				bool includeDelay = LuaDLL.luaL_checkboolean(L, 3);
-				int i2 = DG.Tweening.ShortcutExtensions.DOGoto(target2, num3, includeDelay);
-				LuaDLL.lua_pushinteger(L, i2);
+				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
+				float to = (float)LuaDLL.luaL_checknumber(L, 2);
+				bool andPlay = LuaDLL.luaL_checkboolean(L, 3);
+				int i = DG.Tweening.ShortcutExtensions.DOGoto(target, to, andPlay);
+				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
 			else
@@ -303,22 +302,22 @@ public class UnityEngine_UI_ButtonWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Without a second argument tweens are killed without completing them (complete =
 			// false).
-			if (num == 1)
+			if (count == 1)
 			{
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DOKill(target, false);
 				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				UnityEngine.UI.Button target2 = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
+				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				bool complete = LuaDLL.luaL_checkboolean(L, 2);
-				int i2 = DG.Tweening.ShortcutExtensions.DOKill(target2, complete);
-				LuaDLL.lua_pushinteger(L, i2);
+				int i = DG.Tweening.ShortcutExtensions.DOKill(target, complete);
+				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
 			else
@@ -337,22 +336,22 @@ public class UnityEngine_UI_ButtonWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Without a second argument tweens are completed without firing callbacks
 			// (withCallbacks = false).
-			if (num == 1)
+			if (count == 1)
 			{
 				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				int i = DG.Tweening.ShortcutExtensions.DOComplete(target, false);
 				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				UnityEngine.UI.Button target2 = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
+				UnityEngine.UI.Button target = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 1);
 				bool withCallbacks = LuaDLL.luaL_checkboolean(L, 2);
-				int i2 = DG.Tweening.ShortcutExtensions.DOComplete(target2, withCallbacks);
-				LuaDLL.lua_pushinteger(L, i2);
+				int i = DG.Tweening.ShortcutExtensions.DOComplete(target, withCallbacks);
+				LuaDLL.lua_pushinteger(L, i);
 				return 1;
 			}
 			else
@@ -372,11 +371,11 @@ public class UnityEngine_UI_ButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object object1 = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// UnityEngine.Object comparison, so a destroyed Button equals nil and two wrappers of
 			// the same Button are equal.
-			bool b = object1 == object2;
+			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
 			return 1;
 		}
